@@ -2,7 +2,7 @@ namespace SytaNex.DataAccess.DataSet {
 
     public partial class ORDADM : global::System.Data.DataSet
     {
-        public partial class ORDERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, SytaNex.DataAccess.IAlias
+        public partial class ORDERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, SytaNex.DataAccess.DataSet.IAlias
         {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ORDERSRow FindByPATIENT_IDVISIT_IDORDER_NOORDER_SUB_NO(string PATIENT_ID, decimal VISIT_ID, decimal ORDER_NO, decimal ORDER_SUB_NO)
@@ -335,7 +335,7 @@ namespace SytaNex.DataAccess.DataSet {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class VITAL_SIGNS_RECDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, SytaNex.DataAccess.IAlias
+        public partial class VITAL_SIGNS_RECDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, SytaNex.DataAccess.DataSet.IAlias
         {
 
             private global::System.Data.DataColumn columnPATIENT_ID;
