@@ -29,6 +29,16 @@ namespace SytaNex.DataAccess.DataSet
         private EXAM_REPORTDataTable tableEXAM_REPORT;
         private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
 
+        public delegate void EXAM_ITEMSRowChangeEventHandler(object sender, EXAM_ITEMSRowChangeEvent e);
+
+        public delegate void EXAM_MASTERRowChangeEventHandler(object sender, EXAM_MASTERRowChangeEvent e);
+
+        public delegate void EXAM_MASTER_ITEM_DATARowChangeEventHandler(object sender, EXAM_MASTER_ITEM_DATARowChangeEvent e);
+
+        public delegate void EXAM_MASTER_ITEM_REPORTRowChangeEventHandler(object sender, EXAM_MASTER_ITEM_REPORTRowChangeEvent e);
+
+        public delegate void EXAM_REPORTRowChangeEventHandler(object sender, EXAM_REPORTRowChangeEvent e);
+
         [DebuggerNonUserCode]
         public EXAM()
         {

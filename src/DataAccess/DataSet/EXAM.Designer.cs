@@ -6,13 +6,6 @@ namespace SytaNex.DataAccess.DataSet
     using System.Diagnostics;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("EXAM")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class EXAM : System.Data.DataSet
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -21,6 +14,585 @@ namespace SytaNex.DataAccess.DataSet
             private EXAM_ITEMSRow eventRow;
 
             private System.Data.DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_ITEMSRowChangeEvent(EXAM_ITEMSRow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_ITEMSRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class EXAM_MASTERRowChangeEvent : System.EventArgs {
+            
+            private EXAM_MASTERRow eventRow;
+
+            private System.Data.DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTERRowChangeEvent(EXAM_MASTERRow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTERRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class EXAM_REPORTRowChangeEvent : System.EventArgs {
+            
+            private EXAM_REPORTRow eventRow;
+
+            private System.Data.DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_REPORTRowChangeEvent(EXAM_REPORTRow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_REPORTRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class EXAM_MASTER_ITEM_DATARowChangeEvent : System.EventArgs {
+            
+            private EXAM_MASTER_ITEM_DATARow eventRow;
+
+            private System.Data.DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTER_ITEM_DATARowChangeEvent(EXAM_MASTER_ITEM_DATARow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTER_ITEM_DATARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class EXAM_MASTER_ITEM_REPORTRowChangeEvent : System.EventArgs {
+            
+            private EXAM_MASTER_ITEM_REPORTRow eventRow;
+
+            private System.Data.DataRowAction eventAction;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTER_ITEM_REPORTRowChangeEvent(EXAM_MASTER_ITEM_REPORTRow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTER_ITEM_REPORTRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [System.Serializable()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class EXAM_ITEMSDataTable : System.Data.DataTable, System.Collections.IEnumerable, IAlias {
+            
+            private System.Data.DataColumn columnEXAM_NO;
+            
+            private System.Data.DataColumn columnEXAM_ITEM_NO;
+            
+            private string @alias = "";
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_ITEMSDataTable() {
+                this.TableName = "EXAM_ITEMS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal EXAM_ITEMSDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn EXAM_NOColumn {
+                get {
+                    return this.columnEXAM_NO;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn EXAM_ITEM_NOColumn {
+                get {
+                    return this.columnEXAM_ITEM_NO;
+                }
+            }
+            
+            public string Alias {
+                get {
+                    return this.@alias;
+                }
+                set {
+                    this.@alias = value;
+                }
+            }
+            
+            public event EXAM_ITEMSRowChangeEventHandler EXAM_ITEMSRowChanging;
+            
+            public event EXAM_ITEMSRowChangeEventHandler EXAM_ITEMSRowChanged;
+            
+            public event EXAM_ITEMSRowChangeEventHandler EXAM_ITEMSRowDeleting;
+            
+            public event EXAM_ITEMSRowChangeEventHandler EXAM_ITEMSRowDeleted;
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public override System.Data.DataTable Clone() {
+                EXAM_ITEMSDataTable cln = ((EXAM_ITEMSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Data.DataTable CreateInstance() {
+                return new EXAM_ITEMSDataTable();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnEXAM_NO = base.Columns["EXAM_NO"];
+                this.columnEXAM_ITEM_NO = base.Columns["EXAM_ITEM_NO"];
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnEXAM_NO = new System.Data.DataColumn("EXAM_NO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXAM_NO);
+                this.columnEXAM_ITEM_NO = new System.Data.DataColumn("EXAM_ITEM_NO", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXAM_ITEM_NO);
+                this.Constraints.Add(new System.Data.UniqueConstraint("Constraint1", new System.Data.DataColumn[] {
+                                this.columnEXAM_NO,
+                                this.columnEXAM_ITEM_NO}, true));
+                this.columnEXAM_NO.AllowDBNull = false;
+                this.columnEXAM_ITEM_NO.AllowDBNull = false;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
+                return new EXAM_ITEMSRow(builder);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Type GetRowType() {
+                return typeof(EXAM_ITEMSRow);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.EXAM_ITEMSRowChanged != null)) {
+                    this.EXAM_ITEMSRowChanged(this, new EXAM_ITEMSRowChangeEvent(((EXAM_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.EXAM_ITEMSRowChanging != null)) {
+                    this.EXAM_ITEMSRowChanging(this, new EXAM_ITEMSRowChangeEvent(((EXAM_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.EXAM_ITEMSRowDeleted != null)) {
+                    this.EXAM_ITEMSRowDeleted(this, new EXAM_ITEMSRowChangeEvent(((EXAM_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.EXAM_ITEMSRowDeleting != null)) {
+                    this.EXAM_ITEMSRowDeleting(this, new EXAM_ITEMSRowChangeEvent(((EXAM_ITEMSRow)(e.Row)), e.Action));
+                }
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class EXAM_ITEMSRow : System.Data.DataRow {
+            
+            private EXAM_ITEMSDataTable tableEXAM_ITEMS;
+
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal EXAM_ITEMSRow(System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableEXAM_ITEMS = ((EXAM_ITEMSDataTable)(this.Table));
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [System.Serializable()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class EXAM_MASTER_ITEM_REPORTDataTable : System.Data.DataTable, System.Collections.IEnumerable, IAlias {
+            
+            private System.Data.DataColumn columnREPORT_NO;
+            
+            private System.Data.DataColumn columnEXAM_PARA;
+            
+            private System.Data.DataColumn columnDESCRIPTION;
+            
+            private System.Data.DataColumn columnIMPRESSION;
+            
+            private System.Data.DataColumn columnRECOMMENDATION;
+            
+            private System.Data.DataColumn columnIS_ABNORMAL;
+            
+            private System.Data.DataColumn columnMEMO;
+            
+            private System.Data.DataColumn columnFIRST_MEDIA_NAME;
+            
+            private System.Data.DataColumn columnFIRST_PATH;
+            
+            private System.Data.DataColumn columnSECOND_MEDIA_NAME;
+            
+            private System.Data.DataColumn columnSECOND_PATH;
+            
+            private System.Data.DataColumn columnDATA_TYPE;
+            
+            private System.Data.DataColumn columnEXAM_NO;
+            
+            private System.Data.DataColumn columnHOSPITAL_CODE;
+            
+            private string @alias = "";
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public EXAM_MASTER_ITEM_REPORTDataTable() {
+                this.TableName = "EXAM_MASTER_ITEM_REPORT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal EXAM_MASTER_ITEM_REPORTDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn REPORT_NOColumn {
+                get {
+                    return this.columnREPORT_NO;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn EXAM_PARAColumn {
+                get {
+                    return this.columnEXAM_PARA;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn DESCRIPTIONColumn {
+                get {
+                    return this.columnDESCRIPTION;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn IMPRESSIONColumn {
+                get {
+                    return this.columnIMPRESSION;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn RECOMMENDATIONColumn {
+                get {
+                    return this.columnRECOMMENDATION;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn IS_ABNORMALColumn {
+                get {
+                    return this.columnIS_ABNORMAL;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn MEMOColumn {
+                get {
+                    return this.columnMEMO;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn FIRST_MEDIA_NAMEColumn {
+                get {
+                    return this.columnFIRST_MEDIA_NAME;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn FIRST_PATHColumn {
+                get {
+                    return this.columnFIRST_PATH;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn SECOND_MEDIA_NAMEColumn {
+                get {
+                    return this.columnSECOND_MEDIA_NAME;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn SECOND_PATHColumn {
+                get {
+                    return this.columnSECOND_PATH;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn DATA_TYPEColumn {
+                get {
+                    return this.columnDATA_TYPE;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn EXAM_NOColumn {
+                get {
+                    return this.columnEXAM_NO;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn HOSPITAL_CODEColumn {
+                get {
+                    return this.columnHOSPITAL_CODE;
+                }
+            }
+            
+            public string Alias {
+                get {
+                    return this.@alias;
+                }
+                set {
+                    this.@alias = value;
+                }
+            }
+            
+            public event EXAM_MASTER_ITEM_REPORTRowChangeEventHandler EXAM_MASTER_ITEM_REPORTRowChanging;
+            
+            public event EXAM_MASTER_ITEM_REPORTRowChangeEventHandler EXAM_MASTER_ITEM_REPORTRowChanged;
+            
+            public event EXAM_MASTER_ITEM_REPORTRowChangeEventHandler EXAM_MASTER_ITEM_REPORTRowDeleting;
+            
+            public event EXAM_MASTER_ITEM_REPORTRowChangeEventHandler EXAM_MASTER_ITEM_REPORTRowDeleted;
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public override System.Data.DataTable Clone() {
+                EXAM_MASTER_ITEM_REPORTDataTable cln = ((EXAM_MASTER_ITEM_REPORTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Data.DataTable CreateInstance() {
+                return new EXAM_MASTER_ITEM_REPORTDataTable();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnREPORT_NO = base.Columns["REPORT_NO"];
+                this.columnEXAM_PARA = base.Columns["EXAM_PARA"];
+                this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
+                this.columnIMPRESSION = base.Columns["IMPRESSION"];
+                this.columnRECOMMENDATION = base.Columns["RECOMMENDATION"];
+                this.columnIS_ABNORMAL = base.Columns["IS_ABNORMAL"];
+                this.columnMEMO = base.Columns["MEMO"];
+                this.columnFIRST_MEDIA_NAME = base.Columns["FIRST_MEDIA_NAME"];
+                this.columnFIRST_PATH = base.Columns["FIRST_PATH"];
+                this.columnSECOND_MEDIA_NAME = base.Columns["SECOND_MEDIA_NAME"];
+                this.columnSECOND_PATH = base.Columns["SECOND_PATH"];
+                this.columnDATA_TYPE = base.Columns["DATA_TYPE"];
+                this.columnEXAM_NO = base.Columns["EXAM_NO"];
+                this.columnHOSPITAL_CODE = base.Columns["HOSPITAL_CODE"];
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnREPORT_NO = new System.Data.DataColumn("REPORT_NO", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREPORT_NO);
+                this.columnEXAM_PARA = new System.Data.DataColumn("EXAM_PARA", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXAM_PARA);
+                this.columnDESCRIPTION = new System.Data.DataColumn("DESCRIPTION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIPTION);
+                this.columnIMPRESSION = new System.Data.DataColumn("IMPRESSION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIMPRESSION);
+                this.columnRECOMMENDATION = new System.Data.DataColumn("RECOMMENDATION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECOMMENDATION);
+                this.columnIS_ABNORMAL = new System.Data.DataColumn("IS_ABNORMAL", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_ABNORMAL);
+                this.columnMEMO = new System.Data.DataColumn("MEMO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMEMO);
+                this.columnFIRST_MEDIA_NAME = new System.Data.DataColumn("FIRST_MEDIA_NAME", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRST_MEDIA_NAME);
+                this.columnFIRST_PATH = new System.Data.DataColumn("FIRST_PATH", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRST_PATH);
+                this.columnSECOND_MEDIA_NAME = new System.Data.DataColumn("SECOND_MEDIA_NAME", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSECOND_MEDIA_NAME);
+                this.columnSECOND_PATH = new System.Data.DataColumn("SECOND_PATH", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSECOND_PATH);
+                this.columnDATA_TYPE = new System.Data.DataColumn("DATA_TYPE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDATA_TYPE);
+                this.columnEXAM_NO = new System.Data.DataColumn("EXAM_NO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXAM_NO);
+                this.columnHOSPITAL_CODE = new System.Data.DataColumn("HOSPITAL_CODE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPITAL_CODE);
+                this.columnREPORT_NO.AllowDBNull = false;
+                this.columnEXAM_NO.AllowDBNull = false;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
+                return new EXAM_MASTER_ITEM_REPORTRow(builder);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override System.Type GetRowType() {
+                return typeof(EXAM_MASTER_ITEM_REPORTRow);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.EXAM_MASTER_ITEM_REPORTRowChanged != null)) {
+                    this.EXAM_MASTER_ITEM_REPORTRowChanged(this, new EXAM_MASTER_ITEM_REPORTRowChangeEvent(((EXAM_MASTER_ITEM_REPORTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.EXAM_MASTER_ITEM_REPORTRowChanging != null)) {
+                    this.EXAM_MASTER_ITEM_REPORTRowChanging(this, new EXAM_MASTER_ITEM_REPORTRowChangeEvent(((EXAM_MASTER_ITEM_REPORTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.EXAM_MASTER_ITEM_REPORTRowDeleted != null)) {
+                    this.EXAM_MASTER_ITEM_REPORTRowDeleted(this, new EXAM_MASTER_ITEM_REPORTRowChangeEvent(((EXAM_MASTER_ITEM_REPORTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.EXAM_MASTER_ITEM_REPORTRowDeleting != null)) {
+                    this.EXAM_MASTER_ITEM_REPORTRowDeleting(this, new EXAM_MASTER_ITEM_REPORTRowChangeEvent(((EXAM_MASTER_ITEM_REPORTRow)(e.Row)), e.Action));
+                }
+            }
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -4,6 +4,508 @@ namespace SytaNex.DataAccess.DataSet {
     {
         public partial class ORDERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, SytaNex.DataAccess.DataSet.IAlias
         {
+            private global::System.Data.DataColumn columnPATIENT_ID;
+
+            private global::System.Data.DataColumn columnVISIT_ID;
+
+            private global::System.Data.DataColumn columnORDER_NO;
+
+            private global::System.Data.DataColumn columnORDER_SUB_NO;
+
+            private global::System.Data.DataColumn columnREPEAT_INDICATOR;
+
+            private global::System.Data.DataColumn columnORDER_CLASS;
+
+            private global::System.Data.DataColumn columnORDER_TEXT;
+
+            private global::System.Data.DataColumn columnORDER_CODE;
+
+            private global::System.Data.DataColumn columnDOSAGE;
+
+            private global::System.Data.DataColumn columnDOSAGE_UNITS;
+
+            private global::System.Data.DataColumn columnADMINISTRATION;
+
+            private global::System.Data.DataColumn columnDURATION;
+
+            private global::System.Data.DataColumn columnDURATION_UNITS;
+
+            private global::System.Data.DataColumn columnSTART_DATE_TIME;
+
+            private global::System.Data.DataColumn columnSTOP_DATE_TIME;
+
+            private global::System.Data.DataColumn columnFREQUENCY;
+
+            private global::System.Data.DataColumn columnFREQ_COUNTER;
+
+            private global::System.Data.DataColumn columnFREQ_INTERVAL;
+
+            private global::System.Data.DataColumn columnFREQ_INTERVAL_UNIT;
+
+            private global::System.Data.DataColumn columnFREQ_DETAIL;
+
+            private global::System.Data.DataColumn columnPERFORM_SCHEDULE;
+
+            private global::System.Data.DataColumn columnDOCTOR;
+
+            private global::System.Data.DataColumn columnSTOP_DOCTOR;
+
+            private global::System.Data.DataColumn columnNURSE;
+
+            private global::System.Data.DataColumn columnENTER_DATE_TIME;
+
+            private global::System.Data.DataColumn columnORDER_STATUS;
+
+            private global::System.Data.DataColumn columnBILLING_ATTR;
+
+            private global::System.Data.DataColumn columnLAST_ACCTING_DATE_TIME;
+
+            private global::System.Data.DataColumn columnLAST_PERFORM_DATE_TIME;
+
+            private global::System.Data.DataColumn columnPERFORM_RESULT;
+
+            private global::System.Data.DataColumn columnORDERING_DEPT;
+
+            private global::System.Data.DataColumn columnSTOP_NURSE;
+
+            private global::System.Data.DataColumn columnSTOP_ORDER_DATE_TIME;
+
+            private global::System.Data.DataColumn columnDRUG_BILLING_ATTR;
+
+            private global::System.Data.DataColumn columnSERIAL_NO;
+
+            private global::System.Data.DataColumn columnRELATED_EVENT_ID;
+
+            private global::System.Data.DataColumn columnHOSPITAL_CODE;
+
+            private ORDERSRowChangeEventHandler ORDERSRowChangingEvent;
+
+            private ORDERSRowChangeEventHandler ORDERSRowChangedEvent;
+
+            private ORDERSRowChangeEventHandler ORDERSRowDeletingEvent;
+
+            private ORDERSRowChangeEventHandler ORDERSRowDeletedEvent;
+
+            private string @alias = "";
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ORDERSDataTable()
+            {
+                this.TableName = "ORDERS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ORDERSDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATIENT_IDColumn
+            {
+                get
+                {
+                    return this.columnPATIENT_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VISIT_IDColumn
+            {
+                get
+                {
+                    return this.columnVISIT_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_NOColumn
+            {
+                get
+                {
+                    return this.columnORDER_NO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_SUB_NOColumn
+            {
+                get
+                {
+                    return this.columnORDER_SUB_NO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REPEAT_INDICATORColumn
+            {
+                get
+                {
+                    return this.columnREPEAT_INDICATOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_CLASSColumn
+            {
+                get
+                {
+                    return this.columnORDER_CLASS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_TEXTColumn
+            {
+                get
+                {
+                    return this.columnORDER_TEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_CODEColumn
+            {
+                get
+                {
+                    return this.columnORDER_CODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DOSAGEColumn
+            {
+                get
+                {
+                    return this.columnDOSAGE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DOSAGE_UNITSColumn
+            {
+                get
+                {
+                    return this.columnDOSAGE_UNITS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADMINISTRATIONColumn
+            {
+                get
+                {
+                    return this.columnADMINISTRATION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DURATIONColumn
+            {
+                get
+                {
+                    return this.columnDURATION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DURATION_UNITSColumn
+            {
+                get
+                {
+                    return this.columnDURATION_UNITS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn START_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnSTART_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STOP_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnSTOP_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQUENCYColumn
+            {
+                get
+                {
+                    return this.columnFREQUENCY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQ_COUNTERColumn
+            {
+                get
+                {
+                    return this.columnFREQ_COUNTER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQ_INTERVALColumn
+            {
+                get
+                {
+                    return this.columnFREQ_INTERVAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQ_INTERVAL_UNITColumn
+            {
+                get
+                {
+                    return this.columnFREQ_INTERVAL_UNIT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQ_DETAILColumn
+            {
+                get
+                {
+                    return this.columnFREQ_DETAIL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERFORM_SCHEDULEColumn
+            {
+                get
+                {
+                    return this.columnPERFORM_SCHEDULE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DOCTORColumn
+            {
+                get
+                {
+                    return this.columnDOCTOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STOP_DOCTORColumn
+            {
+                get
+                {
+                    return this.columnSTOP_DOCTOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NURSEColumn
+            {
+                get
+                {
+                    return this.columnNURSE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENTER_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnENTER_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDER_STATUSColumn
+            {
+                get
+                {
+                    return this.columnORDER_STATUS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BILLING_ATTRColumn
+            {
+                get
+                {
+                    return this.columnBILLING_ATTR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LAST_ACCTING_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnLAST_ACCTING_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LAST_PERFORM_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnLAST_PERFORM_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERFORM_RESULTColumn
+            {
+                get
+                {
+                    return this.columnPERFORM_RESULT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORDERING_DEPTColumn
+            {
+                get
+                {
+                    return this.columnORDERING_DEPT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STOP_NURSEColumn
+            {
+                get
+                {
+                    return this.columnSTOP_NURSE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STOP_ORDER_DATE_TIMEColumn
+            {
+                get
+                {
+                    return this.columnSTOP_ORDER_DATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRUG_BILLING_ATTRColumn
+            {
+                get
+                {
+                    return this.columnDRUG_BILLING_ATTR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SERIAL_NOColumn
+            {
+                get
+                {
+                    return this.columnSERIAL_NO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RELATED_EVENT_IDColumn
+            {
+                get
+                {
+                    return this.columnRELATED_EVENT_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPITAL_CODEColumn
+            {
+                get
+                {
+                    return this.columnHOSPITAL_CODE;
+                }
+            }
+
+            public event ORDERSRowChangeEventHandler ORDERSRowChanging
+            {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.ORDERSRowChangingEvent += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.ORDERSRowChangingEvent -= value;
+                }
+            }
+
+            public event ORDERSRowChangeEventHandler ORDERSRowChanged
+            {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.ORDERSRowChangedEvent += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.ORDERSRowChangedEvent -= value;
+                }
+            }
+
+            public event ORDERSRowChangeEventHandler ORDERSRowDeleting
+            {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.ORDERSRowDeletingEvent += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.ORDERSRowDeletingEvent -= value;
+                }
+            }
+
+            public event ORDERSRowChangeEventHandler ORDERSRowDeleted
+            {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add
+                {
+                    this.ORDERSRowDeletedEvent += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove
+                {
+                    this.ORDERSRowDeletedEvent -= value;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ORDERSRow FindByPATIENT_IDVISIT_IDORDER_NOORDER_SUB_NO(string PATIENT_ID, decimal VISIT_ID, decimal ORDER_NO, decimal ORDER_SUB_NO)
             {
@@ -649,6 +1151,70 @@ namespace SytaNex.DataAccess.DataSet {
                 this.columnVITAL_SIGNS.MaxLength = 16;
                 this.columnUNITS.MaxLength = 4;
                 this.columnHOSPITAL_CODE.MaxLength = 11;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
+            {
+                return new VITAL_SIGNS_RECRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType()
+            {
+                return typeof(VITAL_SIGNS_RECRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.VITAL_SIGNS_RECRowChangedEvent != null))
+                {
+                    this.VITAL_SIGNS_RECRowChangedEvent(this, new VITAL_SIGNS_RECRowChangeEvent(((VITAL_SIGNS_RECRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.VITAL_SIGNS_RECRowChangingEvent != null))
+                {
+                    this.VITAL_SIGNS_RECRowChangingEvent(this, new VITAL_SIGNS_RECRowChangeEvent(((VITAL_SIGNS_RECRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.VITAL_SIGNS_RECRowDeletedEvent != null))
+                {
+                    this.VITAL_SIGNS_RECRowDeletedEvent(this, new VITAL_SIGNS_RECRowChangeEvent(((VITAL_SIGNS_RECRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.VITAL_SIGNS_RECRowDeletingEvent != null))
+                {
+                    this.VITAL_SIGNS_RECRowDeletingEvent(this, new VITAL_SIGNS_RECRowChangeEvent(((VITAL_SIGNS_RECRow)(e.Row)), e.Action));
+                }
+            }
+
+            public string Alias
+            {
+                get
+                {
+                    return this.@alias;
+                }
+                set
+                {
+                    this.@alias = value;
+                }
             }
         }
     }

@@ -7,35 +7,176 @@ namespace SytaNex.DataAccess.DataSet {
     {
         public partial class ORDERS_COSTSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable, IAlias {
             
+            private global::System.Data.DataColumn columnITEM_CODE;
+            
+            private global::System.Data.DataColumn columnITEM_SPEC;
+            
+            private global::System.Data.DataColumn columnUNITS;
+            
+            private global::System.Data.DataColumn columnAMOUNT;
+            
+            private global::System.Data.DataColumn columnCOSTS;
+            
+            private global::System.Data.DataColumn columnTOTAL_AMOUNT;
+            
+            private string alias = "";
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ORDERS_COSTSDataTable() {
+                this.TableName = "ORDERS_COSTS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ORDERS_COSTSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ITEM_CODEColumn {
+                get {
+                    return this.columnITEM_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ITEM_SPECColumn {
+                get {
+                    return this.columnITEM_SPEC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UNITSColumn {
+                get {
+                    return this.columnUNITS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMOUNTColumn {
+                get {
+                    return this.columnAMOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COSTSColumn {
+                get {
+                    return this.columnCOSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TOTAL_AMOUNTColumn {
+                get {
+                    return this.columnTOTAL_AMOUNT;
+                }
+            }
+            
+            public event ORDERS_COSTSRowChangeEventHandler ORDERS_COSTSRowChanging;
+            
+            public event ORDERS_COSTSRowChangeEventHandler ORDERS_COSTSRowChanged;
+            
+            public event ORDERS_COSTSRowChangeEventHandler ORDERS_COSTSRowDeleting;
+            
+            public event ORDERS_COSTSRowChangeEventHandler ORDERS_COSTSRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ORDERS_COSTSDataTable cln = ((ORDERS_COSTSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ORDERS_COSTSDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnITEM_CODE = base.Columns["ITEM_CODE"];
+                this.columnITEM_SPEC = base.Columns["ITEM_SPEC"];
+                this.columnUNITS = base.Columns["UNITS"];
+                this.columnAMOUNT = base.Columns["AMOUNT"];
+                this.columnCOSTS = base.Columns["COSTS"];
+                this.columnTOTAL_AMOUNT = base.Columns["TOTAL_AMOUNT"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnITEM_CODE = new global::System.Data.DataColumn("ITEM_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnITEM_CODE);
+                this.columnITEM_SPEC = new global::System.Data.DataColumn("ITEM_SPEC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnITEM_SPEC);
+                this.columnUNITS = new global::System.Data.DataColumn("UNITS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUNITS);
+                this.columnAMOUNT = new global::System.Data.DataColumn("AMOUNT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMOUNT);
+                this.columnCOSTS = new global::System.Data.DataColumn("COSTS", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOSTS);
+                this.columnTOTAL_AMOUNT = new global::System.Data.DataColumn("TOTAL_AMOUNT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTOTAL_AMOUNT);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ORDERS_COSTSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ORDERS_COSTSRow);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dl != null)) {
-                    this.dl(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
+                if ((this.ORDERS_COSTSRowChanged != null)) {
+                    this.ORDERS_COSTSRowChanged(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dk != null)) {
-                    this.dk(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
+                if ((this.ORDERS_COSTSRowChanging != null)) {
+                    this.ORDERS_COSTSRowChanging(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dn != null)) {
-                    this.dn(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
+                if ((this.ORDERS_COSTSRowDeleted != null)) {
+                    this.ORDERS_COSTSRowDeleted(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dm != null)) {
-                    this.dm(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
+                if ((this.ORDERS_COSTSRowDeleting != null)) {
+                    this.ORDERS_COSTSRowDeleting(this, new ORDERS_COSTSRowChangeEvent(((ORDERS_COSTSRow)(e.Row)), e.Action));
                 }
             }
             
@@ -639,6 +780,138 @@ namespace SytaNex.DataAccess.DataSet {
                 this.columnSERIAL_NO = base.Columns["SERIAL_NO"];
                 this.columnRELATED_ORDER_SERIAL_NO = base.Columns["RELATED_ORDER_SERIAL_NO"];
                 this.columnRELATED_TEST_NO = base.Columns["RELATED_TEST_NO"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPATIENT_ID = new global::System.Data.DataColumn("PATIENT_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATIENT_ID);
+                this.columnVISIT_ID = new global::System.Data.DataColumn("VISIT_ID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVISIT_ID);
+                this.columnORDER_NO = new global::System.Data.DataColumn("ORDER_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_NO);
+                this.columnORDER_SUB_NO = new global::System.Data.DataColumn("ORDER_SUB_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_SUB_NO);
+                this.columnENTER_DATE_TIME = new global::System.Data.DataColumn("ENTER_DATE_TIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENTER_DATE_TIME);
+                this.columnSTART_STOP_INDICATOR = new global::System.Data.DataColumn("START_STOP_INDICATOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTART_STOP_INDICATOR);
+                this.columnREPEAT_INDICATOR = new global::System.Data.DataColumn("REPEAT_INDICATOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREPEAT_INDICATOR);
+                this.columnORDER_CLASS = new global::System.Data.DataColumn("ORDER_CLASS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_CLASS);
+                this.columnORDER_TEXT = new global::System.Data.DataColumn("ORDER_TEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_TEXT);
+                this.columnORDER_CODE = new global::System.Data.DataColumn("ORDER_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_CODE);
+                this.columnDOSAGE = new global::System.Data.DataColumn("DOSAGE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOSAGE);
+                this.columnDOSAGE_UNITS = new global::System.Data.DataColumn("DOSAGE_UNITS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOSAGE_UNITS);
+                this.columnADMINISTRATION = new global::System.Data.DataColumn("ADMINISTRATION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADMINISTRATION);
+                this.columnDURATION = new global::System.Data.DataColumn("DURATION", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDURATION);
+                this.columnDURATION_UNITS = new global::System.Data.DataColumn("DURATION_UNITS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDURATION_UNITS);
+                this.columnFREQUENCY = new global::System.Data.DataColumn("FREQUENCY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQUENCY);
+                this.columnFREQ_COUNTER = new global::System.Data.DataColumn("FREQ_COUNTER", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQ_COUNTER);
+                this.columnFREQ_INTERVAL = new global::System.Data.DataColumn("FREQ_INTERVAL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQ_INTERVAL);
+                this.columnFREQ_INTERVAL_UNIT = new global::System.Data.DataColumn("FREQ_INTERVAL_UNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQ_INTERVAL_UNIT);
+                this.columnFREQ_DETAIL = new global::System.Data.DataColumn("FREQ_DETAIL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQ_DETAIL);
+                this.columnORDERING_DEPT = new global::System.Data.DataColumn("ORDERING_DEPT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDERING_DEPT);
+                this.columnDOCTOR = new global::System.Data.DataColumn("DOCTOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOCTOR);
+                this.columnNURSE = new global::System.Data.DataColumn("NURSE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNURSE);
+                this.columnORDER_STATUS = new global::System.Data.DataColumn("ORDER_STATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_STATUS);
+                this.columnPROCESSING_DATE_TIME = new global::System.Data.DataColumn("PROCESSING_DATE_TIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROCESSING_DATE_TIME);
+                this.columnBILLING_ATTR = new global::System.Data.DataColumn("BILLING_ATTR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBILLING_ATTR);
+                this.columnORDER_PRINT_INDICATOR = new global::System.Data.DataColumn("ORDER_PRINT_INDICATOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORDER_PRINT_INDICATOR);
+                this.columnRELATED_ORDER_NO = new global::System.Data.DataColumn("RELATED_ORDER_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRELATED_ORDER_NO);
+                this.columnRELATED_ORDER_SUB_NO = new global::System.Data.DataColumn("RELATED_ORDER_SUB_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRELATED_ORDER_SUB_NO);
+                this.columnSTART_DATE_TIME = new global::System.Data.DataColumn("START_DATE_TIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTART_DATE_TIME);
+                this.columnDRUG_BILLING_ATTR = new global::System.Data.DataColumn("DRUG_BILLING_ATTR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRUG_BILLING_ATTR);
+                this.columnSERIAL_NO = new global::System.Data.DataColumn("SERIAL_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSERIAL_NO);
+                this.columnRELATED_ORDER_SERIAL_NO = new global::System.Data.DataColumn("RELATED_ORDER_SERIAL_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRELATED_ORDER_SERIAL_NO);
+                this.columnRELATED_TEST_NO = new global::System.Data.DataColumn("RELATED_TEST_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRELATED_TEST_NO);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnPATIENT_ID,
+                                this.columnVISIT_ID,
+                                this.columnORDER_NO,
+                                this.columnORDER_SUB_NO}, true));
+                this.columnPATIENT_ID.AllowDBNull = false;
+                this.columnVISIT_ID.AllowDBNull = false;
+                this.columnORDER_NO.AllowDBNull = false;
+                this.columnORDER_SUB_NO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DOCTOR_ORDERSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DOCTOR_ORDERSRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DOCTOR_ORDERSRowChangedEvent != null)) {
+                    this.DOCTOR_ORDERSRowChangedEvent(this, new DOCTOR_ORDERSRowChangeEvent(((DOCTOR_ORDERSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DOCTOR_ORDERSRowChangingEvent != null)) {
+                    this.DOCTOR_ORDERSRowChangingEvent(this, new DOCTOR_ORDERSRowChangeEvent(((DOCTOR_ORDERSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DOCTOR_ORDERSRowDeletedEvent != null)) {
+                    this.DOCTOR_ORDERSRowDeletedEvent(this, new DOCTOR_ORDERSRowChangeEvent(((DOCTOR_ORDERSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DOCTOR_ORDERSRowDeletingEvent != null)) {
+                    this.DOCTOR_ORDERSRowDeletingEvent(this, new DOCTOR_ORDERSRowChangeEvent(((DOCTOR_ORDERSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            public string Alias {
+                get {
+                    return this._Alias;
+                }
+                set {
+                    this._Alias = value;
+                }
             }
         }
     }

@@ -12,6 +12,12 @@ namespace SytaNex.DataAccess.DataSet {
             private EXAM.EXAM_MASTERDataTable tableEXAM_MASTER;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EXAM_MASTERRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableEXAM_MASTER = ((EXAM.EXAM_MASTERDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime EXAM_DATE_TIME {
                 get {
                     try {

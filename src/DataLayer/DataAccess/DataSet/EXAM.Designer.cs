@@ -2,6 +2,393 @@ namespace SytaNex.DataAccess.DataSet {
     public partial class EXAM : global::System.Data.DataSet {
 #pragma warning disable 1591
         public partial class EXAM_MASTERDataTable : global::System.Data.DataTable, IAlias, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnEXAM_NO;
+            
+            private global::System.Data.DataColumn columnLOCAL_ID_CLASS;
+            
+            private global::System.Data.DataColumn columnPATIENT_LOCAL_ID;
+            
+            private global::System.Data.DataColumn columnPATIENT_ID;
+            
+            private global::System.Data.DataColumn columnNAME;
+            
+            private global::System.Data.DataColumn columnSEX;
+            
+            private global::System.Data.DataColumn columnDATE_OF_BIRTH;
+            
+            private global::System.Data.DataColumn columnEXAM_CLASS;
+            
+            private global::System.Data.DataColumn columnEXAM_SUB_CLASS;
+            
+            private global::System.Data.DataColumn columnSPM_RECVED_DATE;
+            
+            private global::System.Data.DataColumn columnCLIN_SYMP;
+            
+            private global::System.Data.DataColumn columnPHYS_SIGN;
+            
+            private global::System.Data.DataColumn columnRELEVANT_LAB_TEST;
+            
+            private global::System.Data.DataColumn columnRELEVANT_DIAG;
+            
+            private global::System.Data.DataColumn columnCLIN_DIAG;
+            
+            private global::System.Data.DataColumn columnEXAM_MODE;
+            
+            private global::System.Data.DataColumn columnEXAM_GROUP;
+            
+            private global::System.Data.DataColumn columnDEVICE;
+            
+            private global::System.Data.DataColumn columnPERFORMED_BY;
+            
+            private global::System.Data.DataColumn columnPATIENT_SOURCE;
+            
+            private global::System.Data.DataColumn columnFACILITY;
+            
+            private global::System.Data.DataColumn columnREQ_DATE_TIME;
+            
+            private global::System.Data.DataColumn columnREQ_DEPT;
+            
+            private global::System.Data.DataColumn columnREQ_PHYSICIAN;
+            
+            private global::System.Data.DataColumn columnREQ_MEMO;
+            
+            private global::System.Data.DataColumn columnSCHEDULED_DATE_TIME;
+            
+            private global::System.Data.DataColumn columnNOTICE;
+            
+            private global::System.Data.DataColumn columnEXAM_DATE_TIME;
+            
+            private global::System.Data.DataColumn columnREPORT_DATE_TIME;
+            
+            private global::System.Data.DataColumn columnTECHNICIAN;
+            
+            private global::System.Data.DataColumn columnREPORTER;
+            
+            private global::System.Data.DataColumn columnRESULT_STATUS;
+            
+            private global::System.Data.DataColumn columnCOSTS;
+            
+            private global::System.Data.DataColumn columnCHARGES;
+            
+            private global::System.Data.DataColumn columnCHARGE_INDICATOR;
+            
+            private global::System.Data.DataColumn columnVISIT_ID;
+            
+            private global::System.Data.DataColumn columnIDENTITY;
+            
+            private global::System.Data.DataColumn columnCHARGE_TYPE;
+            
+            private global::System.Data.DataColumn columnVERIFIER;
+            
+            private global::System.Data.DataColumn columnPRIORITY_INDICATOR;
+            
+            private global::System.Data.DataColumn columnEXAM_REASON;
+            
+            private global::System.Data.DataColumn columnVISIT_DATE;
+            
+            private global::System.Data.DataColumn columnVISIT_NO;
+            
+            private global::System.Data.DataColumn columnERROR_COMMENT;
+            
+            private global::System.Data.DataColumn columnTREAT_PROCESS;
+            
+            private global::System.Data.DataColumn columnHOSPITAL_CODE;
+            
+            private string @alias = "";
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EXAM_MASTERDataTable() {
+                this.TableName = "EXAM_MASTER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EXAM_MASTERDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_NOColumn {
+                get {
+                    return this.columnEXAM_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOCAL_ID_CLASSColumn {
+                get {
+                    return this.columnLOCAL_ID_CLASS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATIENT_LOCAL_IDColumn {
+                get {
+                    return this.columnPATIENT_LOCAL_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATIENT_IDColumn {
+                get {
+                    return this.columnPATIENT_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NAMEColumn {
+                get {
+                    return this.columnNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEXColumn {
+                get {
+                    return this.columnSEX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATE_OF_BIRTHColumn {
+                get {
+                    return this.columnDATE_OF_BIRTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_CLASSColumn {
+                get {
+                    return this.columnEXAM_CLASS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_SUB_CLASSColumn {
+                get {
+                    return this.columnEXAM_SUB_CLASS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPM_RECVED_DATEColumn {
+                get {
+                    return this.columnSPM_RECVED_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLIN_SYMPColumn {
+                get {
+                    return this.columnCLIN_SYMP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PHYS_SIGNColumn {
+                get {
+                    return this.columnPHYS_SIGN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RELEVANT_LAB_TESTColumn {
+                get {
+                    return this.columnRELEVANT_LAB_TEST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RELEVANT_DIAGColumn {
+                get {
+                    return this.columnRELEVANT_DIAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLIN_DIAGColumn {
+                get {
+                    return this.columnCLIN_DIAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_MODEColumn {
+                get {
+                    return this.columnEXAM_MODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_GROUPColumn {
+                get {
+                    return this.columnEXAM_GROUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DEVICEColumn {
+                get {
+                    return this.columnDEVICE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERFORMED_BYColumn {
+                get {
+                    return this.columnPERFORMED_BY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATIENT_SOURCEColumn {
+                get {
+                    return this.columnPATIENT_SOURCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FACILITYColumn {
+                get {
+                    return this.columnFACILITY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REQ_DATE_TIMEColumn {
+                get {
+                    return this.columnREQ_DATE_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REQ_DEPTColumn {
+                get {
+                    return this.columnREQ_DEPT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REQ_PHYSICIANColumn {
+                get {
+                    return this.columnREQ_PHYSICIAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REQ_MEMOColumn {
+                get {
+                    return this.columnREQ_MEMO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCHEDULED_DATE_TIMEColumn {
+                get {
+                    return this.columnSCHEDULED_DATE_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTICEColumn {
+                get {
+                    return this.columnNOTICE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_DATE_TIMEColumn {
+                get {
+                    return this.columnEXAM_DATE_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REPORT_DATE_TIMEColumn {
+                get {
+                    return this.columnREPORT_DATE_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TECHNICIANColumn {
+                get {
+                    return this.columnTECHNICIAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REPORTERColumn {
+                get {
+                    return this.columnREPORTER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RESULT_STATUSColumn {
+                get {
+                    return this.columnRESULT_STATUS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COSTSColumn {
+                get {
+                    return this.columnCOSTS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHARGESColumn {
+                get {
+                    return this.columnCHARGES;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHARGE_INDICATORColumn {
+                get {
+                    return this.columnCHARGE_INDICATOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VISIT_IDColumn {
+                get {
+                    return this.columnVISIT_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDENTITYColumn {
+                get {
+                    return this.columnIDENTITY;
+                }
+            }
+            
+            public string Alias {
+                get {
+                    return this.@alias;
+                }
+                set {
+                    this.@alias = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CHARGE_TYPEColumn {
                 get {
@@ -513,6 +900,176 @@ namespace SytaNex.DataAccess.DataSet {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXAM_NOColumn {
+                get {
+                    return this.columnEXAM_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DICOM_MODALITYColumn {
+                get {
+                    return this.columnDICOM_MODALITY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATIENT_LOCAL_IDColumn {
+                get {
+                    return this.columnPATIENT_LOCAL_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FIRST_MEDIAColumn {
+                get {
+                    return this.columnFIRST_MEDIA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FIRST_PATHColumn {
+                get {
+                    return this.columnFIRST_PATH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SECOND_MEDIAColumn {
+                get {
+                    return this.columnSECOND_MEDIA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SECOND_PATHColumn {
+                get {
+                    return this.columnSECOND_PATH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATA_TYPEColumn {
+                get {
+                    return this.columnDATA_TYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SERIAL_NOColumn {
+                get {
+                    return this.columnSERIAL_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPITAL_CODEColumn {
+                get {
+                    return this.columnHOSPITAL_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                EXAM_MASTER_ITEM_DATADataTable cln = ((EXAM_MASTER_ITEM_DATADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new EXAM_MASTER_ITEM_DATADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEXAM_NO = base.Columns["EXAM_NO"];
+                this.columnDICOM_MODALITY = base.Columns["DICOM_MODALITY"];
+                this.columnPATIENT_LOCAL_ID = base.Columns["PATIENT_LOCAL_ID"];
+                this.columnFIRST_MEDIA = base.Columns["FIRST_MEDIA"];
+                this.columnFIRST_PATH = base.Columns["FIRST_PATH"];
+                this.columnSECOND_MEDIA = base.Columns["SECOND_MEDIA"];
+                this.columnSECOND_PATH = base.Columns["SECOND_PATH"];
+                this.columnDATA_TYPE = base.Columns["DATA_TYPE"];
+                this.columnSERIAL_NO = base.Columns["SERIAL_NO"];
+                this.columnHOSPITAL_CODE = base.Columns["HOSPITAL_CODE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEXAM_NO = new global::System.Data.DataColumn("EXAM_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXAM_NO);
+                this.columnDICOM_MODALITY = new global::System.Data.DataColumn("DICOM_MODALITY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDICOM_MODALITY);
+                this.columnPATIENT_LOCAL_ID = new global::System.Data.DataColumn("PATIENT_LOCAL_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATIENT_LOCAL_ID);
+                this.columnFIRST_MEDIA = new global::System.Data.DataColumn("FIRST_MEDIA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRST_MEDIA);
+                this.columnFIRST_PATH = new global::System.Data.DataColumn("FIRST_PATH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRST_PATH);
+                this.columnSECOND_MEDIA = new global::System.Data.DataColumn("SECOND_MEDIA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSECOND_MEDIA);
+                this.columnSECOND_PATH = new global::System.Data.DataColumn("SECOND_PATH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSECOND_PATH);
+                this.columnDATA_TYPE = new global::System.Data.DataColumn("DATA_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDATA_TYPE);
+                this.columnSERIAL_NO = new global::System.Data.DataColumn("SERIAL_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSERIAL_NO);
+                this.columnHOSPITAL_CODE = new global::System.Data.DataColumn("HOSPITAL_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPITAL_CODE);
+                this.columnEXAM_NO.AllowDBNull = false;
+                this.columnDATA_TYPE.AllowDBNull = false;
+                this.columnSERIAL_NO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EXAM_MASTER_ITEM_DATARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(EXAM_MASTER_ITEM_DATARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.EXAM_MASTER_ITEM_DATARowChanged != null)) {
+                    this.EXAM_MASTER_ITEM_DATARowChanged(this, new EXAM_MASTER_ITEM_DATARowChangeEvent(((EXAM_MASTER_ITEM_DATARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.EXAM_MASTER_ITEM_DATARowChanging != null)) {
+                    this.EXAM_MASTER_ITEM_DATARowChanging(this, new EXAM_MASTER_ITEM_DATARowChangeEvent(((EXAM_MASTER_ITEM_DATARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.EXAM_MASTER_ITEM_DATARowDeleted != null)) {
+                    this.EXAM_MASTER_ITEM_DATARowDeleted(this, new EXAM_MASTER_ITEM_DATARowChangeEvent(((EXAM_MASTER_ITEM_DATARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.EXAM_MASTER_ITEM_DATARowDeleting != null)) {
+                    this.EXAM_MASTER_ITEM_DATARowDeleting(this, new EXAM_MASTER_ITEM_DATARowChangeEvent(((EXAM_MASTER_ITEM_DATARow)(e.Row)), e.Action));
+                }
             }
         }
 #pragma warning restore 1591

@@ -15,6 +15,14 @@ namespace SytaNex.DataAccess.DataSet {
         ///</summary>
         public partial class ORDERS_COSTSRow : DataRow {
             
+            private ORDERS_COSTSDataTable tableORDERS_COSTS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ORDERS_COSTSRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableORDERS_COSTS = ((ORDERS_COSTSDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetITEM_CODENull() {
                 this[this.tableORDERS_COSTS.ITEM_CODEColumn] = System.Convert.DBNull;
