@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -32,7 +33,15 @@ namespace SytaNex.DataAccess.Interface
             {
                 if (this.dbConnection == null)
                 {
-                    this.dbConnection = new OleDbConnection();
+                    string dbProvider = ConfigurationManager.AppSettings["DbProvider"];
+                    if (dbProvider != null)
+                    {
+                        this.dbConnection = DbProviderFactories.GetFactory(dbProvider).CreateConnection();
+                    }
+                    else
+                    {
+                        this.dbConnection = new OleDbConnection();
+                    }
                 }
                 return this.dbConnection;
             }
@@ -56,6 +65,11 @@ namespace SytaNex.DataAccess.Interface
             else if (this.DbConnection is OleDbConnection)
             {
                 connectionString = string.Format("provider=MSDAORA;data source={0};user id={1};password={2};",
+                    server, userId, password);
+            }
+            else
+            {
+                connectionString = string.Format("server={0};user id={1};password={2};",
                     server, userId, password);
             }
             return connectionString;
@@ -137,7 +151,7 @@ namespace SytaNex.DataAccess.Interface
             }
             if (alias.Alias == null || alias.Alias.Length == 0)
             {
-                alias.Alias = "t" + Guid.NewGuid().ToString();
+                alias.Alias = "t" + Guid.NewGuid().ToString("N");
             }
             return alias.Alias;
         }
