@@ -240,7 +240,7 @@ namespace SytaNex.DataAccess.Interface
             return image;
         }
 
-        private static string EscapeLiteral(string value)
+        protected static string EscapeLiteral(string value)
         {
             if (value == null)
             {
