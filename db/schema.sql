@@ -157,3 +157,105 @@ CREATE TABLE OUTPADM.CLINIC_MASTER (
     REGISTERING_DATE timestamp,
     PRIMARY KEY (HOSPITAL_CODE, VISIT_DATE, VISIT_NO)
 );
+
+DROP SCHEMA IF EXISTS LAB CASCADE;
+CREATE SCHEMA LAB;
+
+-- 检验：SUBJECT 是医嘱中的检验名称
+CREATE TABLE LAB.LAB_TEST_MASTER (
+    HOSPITAL_CODE           varchar NOT NULL,
+    TEST_NO                 varchar NOT NULL,
+    PATIENT_ID              varchar NOT NULL,
+    VISIT_ID                numeric,
+    VISIT_DATE              timestamp,
+    VISIT_NO                numeric,
+    SUBJECT                 varchar,
+    REQUESTED_DATE_TIME     timestamp,
+    ORDERING_PROVIDER       varchar,
+    SPCM_RECEIVED_DATE_TIME timestamp,
+    RESULTS_RPT_DATE_TIME   timestamp,
+    VERIFIED_BY             varchar,
+    PRIMARY KEY (HOSPITAL_CODE, TEST_NO)
+);
+
+CREATE TABLE LAB.LAB_RESULT (
+    HOSPITAL_CODE    varchar NOT NULL,
+    TEST_NO          varchar NOT NULL,
+    ITEM_NO          numeric NOT NULL,
+    REPORT_ITEM_NAME varchar,
+    RESULT           varchar,
+    UNITS            varchar,
+    NORMAL_VALUE     varchar,
+    PRIMARY KEY (HOSPITAL_CODE, TEST_NO, ITEM_NO)
+);
+
+DROP SCHEMA IF EXISTS OPERATION CASCADE;
+CREATE SCHEMA OPERATION;
+
+-- 手术（住院）
+CREATE TABLE OPERATION.OPERATION_MASTER (
+    HOSPITAL_CODE     varchar NOT NULL,
+    PATIENT_ID        varchar NOT NULL,
+    VISIT_ID          numeric NOT NULL,
+    OPER_ID           numeric NOT NULL,
+    OPERATION_NAME    varchar,
+    SURGEON           varchar,
+    IN_DATE_TIME      timestamp,
+    START_DATE_TIME   timestamp,
+    END_DATE_TIME     timestamp,
+    OUT_DATE_TIME     timestamp,
+    OPERATION_SUMMARY varchar,
+    PRIMARY KEY (HOSPITAL_CODE, PATIENT_ID, VISIT_ID, OPER_ID)
+);
+
+DROP SCHEMA IF EXISTS EMR CASCADE;
+CREATE SCHEMA EMR;
+
+-- 医疗文书：住院按 VISIT_ID，门诊按 VISIT_DATE 和 VISIT_NO
+CREATE TABLE EMR.MR_FILE_INDEX (
+    HOSPITAL_CODE    varchar NOT NULL,
+    PATIENT_ID       varchar NOT NULL,
+    FILE_NO          numeric NOT NULL,
+    VISIT_ID         numeric,
+    VISIT_DATE       timestamp,
+    VISIT_NO         numeric,
+    TOPIC            varchar,
+    CREATOR_NAME     varchar,
+    CREATE_DATE_TIME timestamp,
+    SUMMARY          varchar,
+    PRIMARY KEY (HOSPITAL_CODE, PATIENT_ID, FILE_NO)
+);
+
+DROP SCHEMA IF EXISTS OUTPDOCT CASCADE;
+CREATE SCHEMA OUTPDOCT;
+
+-- 门诊处置：ITEM_CLASS 是医嘱类别代码（COMM.ORDER_CLASS_DICT）
+CREATE TABLE OUTPDOCT.OUTP_TREAT_REC (
+    HOSPITAL_CODE   varchar NOT NULL,
+    PATIENT_ID      varchar NOT NULL,
+    VISIT_DATE      timestamp NOT NULL,
+    VISIT_NO        numeric NOT NULL,
+    ITEM_NO         numeric NOT NULL,
+    ITEM_CLASS      varchar,
+    ITEM_NAME       varchar,
+    ORDER_DATE_TIME timestamp,
+    DOCTOR          varchar,
+    PRIMARY KEY (HOSPITAL_CODE, VISIT_DATE, VISIT_NO, ITEM_NO)
+);
+
+-- 门诊处方：每行一种药品
+CREATE TABLE OUTPDOCT.OUTP_PRESC (
+    HOSPITAL_CODE   varchar NOT NULL,
+    PATIENT_ID      varchar NOT NULL,
+    VISIT_DATE      timestamp NOT NULL,
+    VISIT_NO        numeric NOT NULL,
+    ITEM_NO         numeric NOT NULL,
+    DRUG_NAME       varchar,
+    DOSAGE          numeric,
+    DOSAGE_UNITS    varchar,
+    ADMINISTRATION  varchar,
+    FREQUENCY       varchar,
+    ORDER_DATE_TIME timestamp,
+    DOCTOR          varchar,
+    PRIMARY KEY (HOSPITAL_CODE, VISIT_DATE, VISIT_NO, ITEM_NO)
+);

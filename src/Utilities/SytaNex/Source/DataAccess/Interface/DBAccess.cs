@@ -83,6 +83,17 @@ namespace SytaNex.DataAccess.Interface
         }
 
         /// <summary>
+        /// 药名或医嘱内容连同剂量、途径、频次的文本，各列依次从 firstOrdinal 起：内容、剂量、剂量单位、途径、频次
+        /// </summary>
+        private string GetDosageText(DbDataReader dbDataReader, int firstOrdinal)
+        {
+            double? dosage = GetDoubleValue(dbDataReader, firstOrdinal + 1);
+            string text = string.Format("{0} {1}{2} {3} {4}", GetStringValue(dbDataReader, firstOrdinal), dosage.HasValue ? dosage.Value.ToString() : "",
+                GetStringValue(dbDataReader, firstOrdinal + 2), GetStringValue(dbDataReader, firstOrdinal + 3), GetStringValue(dbDataReader, firstOrdinal + 4));
+            return text.Trim();
+        }
+
+        /// <summary>
         /// 按医院代码和患者本院 ID 从 MEDREC.PAT_ID_MAP 查出平台的患者 ID
         /// </summary>
         /// <param name="itemQry">_入出_查询条件，查到的患者 ID 记入 PatInfo.PatientID</param>
@@ -156,26 +167,16 @@ namespace SytaNex.DataAccess.Interface
                 string orderNo = GetNumberText(dbDataReader, 0);
                 string orderSubNo = GetNumberText(dbDataReader, 1);
 
-                DTItem ordering = new DTItem();
-                ordering.Type = "医嘱下达";
-                ordering.Topic = orderClassDict.GetName(GetStringValue(dbDataReader, 3)) + " " + GetStringValue(dbDataReader, 4);
-                ordering.DTDateTime = GetDateTimeValue(dbDataReader, 5).GetValueOrDefault();
-                ordering.staffer = GetStringValue(dbDataReader, 6);
-                ordering.IndexList.AddRange(new string[] {
-                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, itemQry.vstInfo.VisitID, orderNo, GetNumberText(dbDataReader, 2), orderSubNo });
-                itemList.Add(ordering);
+                DTItem ordering = AddItem(itemList, "医嘱下达", orderClassDict.GetName(GetStringValue(dbDataReader, 3)) + " " + GetStringValue(dbDataReader, 4),
+                    GetDateTimeValue(dbDataReader, 5), GetStringValue(dbDataReader, 6),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, itemQry.vstInfo.VisitID, orderNo, GetNumberText(dbDataReader, 2), orderSubNo);
                 orderingItems[orderNo + "," + orderSubNo] = ordering;
 
                 DateTime? stopDateTime = GetDateTimeValue(dbDataReader, 7);
                 if (stopDateTime.HasValue)
                 {
-                    DTItem stop = new DTItem();
-                    stop.Type = GetStringValue(dbDataReader, 9) == ORDER_STATUS_CANCELED ? "医嘱作废" : "医嘱停止";
-                    stop.Topic = ordering.Topic;
-                    stop.DTDateTime = stopDateTime.Value;
-                    stop.staffer = GetStringValue(dbDataReader, 8);
-                    stop.IndexList.AddRange(ordering.IndexList);
-                    itemList.Add(stop);
+                    AddItem(itemList, GetStringValue(dbDataReader, 9) == ORDER_STATUS_CANCELED ? "医嘱作废" : "医嘱停止", ordering.Topic,
+                        stopDateTime, GetStringValue(dbDataReader, 8), ordering.IndexList.ToArray());
                 }
             });
 
@@ -188,13 +189,8 @@ namespace SytaNex.DataAccess.Interface
                 DTItem ordering;
                 if (orderingItems.TryGetValue(GetNumberText(dbDataReader, 0) + "," + GetNumberText(dbDataReader, 1), out ordering))
                 {
-                    DTItem execute = new DTItem();
-                    execute.Type = "医嘱执行";
-                    execute.Topic = ordering.Topic;
-                    execute.DTDateTime = DateTime.ParseExact(GetStringValue(dbDataReader, 2), DATE_TIME_FORMAT, CultureInfo.InvariantCulture);
-                    execute.staffer = GetStringValue(dbDataReader, 3);
-                    execute.IndexList.AddRange(ordering.IndexList);
-                    itemList.Add(execute);
+                    AddItem(itemList, "医嘱执行", ordering.Topic, DateTime.ParseExact(GetStringValue(dbDataReader, 2), DATE_TIME_FORMAT, CultureInfo.InvariantCulture),
+                        GetStringValue(dbDataReader, 3), ordering.IndexList.ToArray());
                 }
             });
             return 0;
@@ -211,13 +207,8 @@ namespace SytaNex.DataAccess.Interface
                 examMaster, GetVisitCondition(itemQry, examMaster.HOSPITAL_CODEColumn, examMaster.PATIENT_IDColumn, examMaster.VISIT_IDColumn, examMaster.VISIT_DATEColumn, examMaster.VISIT_NOColumn));
             ReadRows(strSql, delegate(DbDataReader dbDataReader)
             {
-                DTItem exam = new DTItem();
-                exam.Type = "检查";
-                exam.Topic = GetStringValue(dbDataReader, 1) + " " + GetStringValue(dbDataReader, 2);
-                exam.DTDateTime = GetDateTimeValue(dbDataReader, 3).GetValueOrDefault();
-                exam.staffer = GetStringValue(dbDataReader, 4);
-                exam.IndexList.AddRange(new string[] { itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetStringValue(dbDataReader, 0) });
-                itemList.Add(exam);
+                AddItem(itemList, "检查", GetStringValue(dbDataReader, 1) + " " + GetStringValue(dbDataReader, 2), GetDateTimeValue(dbDataReader, 3), GetStringValue(dbDataReader, 4),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetStringValue(dbDataReader, 0));
             });
             return 0;
         }
@@ -239,13 +230,8 @@ namespace SytaNex.DataAccess.Interface
             ReadRows(strSql, delegate(DbDataReader dbDataReader)
             {
                 double? value = GetDoubleValue(dbDataReader, 2);
-                DTItem vital = new DTItem();
-                vital.Type = "体征录入";
-                vital.Topic = GetStringValue(dbDataReader, 1) + " " + (value.HasValue ? value.Value.ToString() : "") + GetStringValue(dbDataReader, 3);
-                vital.DTDateTime = GetDateTimeValue(dbDataReader, 0).GetValueOrDefault();
-                vital.staffer = "";
-                vital.IndexList.AddRange(new string[] { itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, itemQry.vstInfo.VisitID });
-                itemList.Add(vital);
+                AddItem(itemList, "体征录入", GetStringValue(dbDataReader, 1) + " " + (value.HasValue ? value.Value.ToString() : "") + GetStringValue(dbDataReader, 3),
+                    GetDateTimeValue(dbDataReader, 0), "", itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, itemQry.vstInfo.VisitID);
             });
             return 0;
         }
@@ -288,19 +274,120 @@ namespace SytaNex.DataAccess.Interface
         }
 
         /// <summary>
+        /// 添加一个诊疗明细项目
+        /// </summary>
+        private static DTItem AddItem(DTItemList itemList, string type, string topic, DateTime? dateTime, string staffer, params string[] indexes)
+        {
+            DTItem item = new DTItem();
+            item.Type = type;
+            item.Topic = topic;
+            item.DTDateTime = dateTime.GetValueOrDefault();
+            item.staffer = staffer;
+            item.IndexList.AddRange(indexes);
+            itemList.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// 查询检验
+        /// </summary>
+        public Int32 SearchDTItemListOfLabTest(DTItemQry itemQry, DTItemList itemList)
+        {
+            string strSql = FormatSQL("select t1.TEST_NO, t1.SUBJECT, t1.REQUESTED_DATE_TIME, t1.ORDERING_PROVIDER from LAB.LAB_TEST_MASTER t1 where {0}",
+                GetVisitCondition(itemQry, "t1.HOSPITAL_CODE", "t1.PATIENT_ID", "t1.VISIT_ID", "t1.VISIT_DATE", "t1.VISIT_NO"));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                AddItem(itemList, "检验", GetStringValue(dbDataReader, 1), GetDateTimeValue(dbDataReader, 2), GetStringValue(dbDataReader, 3),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetStringValue(dbDataReader, 0));
+            });
+            return 0;
+        }
+
+        /// <summary>
+        /// 查询手术（住院）
+        /// </summary>
+        public Int32 SearchDTItemListOfOperation(DTItemQry itemQry, DTItemList itemList)
+        {
+            if (itemQry.vstInfo.IsClinicVisit)
+            {
+                return 0;
+            }
+
+            string strSql = FormatSQL("select t1.OPER_ID, t1.OPERATION_NAME, t1.START_DATE_TIME, t1.SURGEON from OPERATION.OPERATION_MASTER t1 where {0}",
+                GetVisitCondition(itemQry, "t1.HOSPITAL_CODE", "t1.PATIENT_ID", "t1.VISIT_ID", null, null));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                AddItem(itemList, "手术", GetStringValue(dbDataReader, 1), GetDateTimeValue(dbDataReader, 2), GetStringValue(dbDataReader, 3),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, itemQry.vstInfo.VisitID, GetNumberText(dbDataReader, 0));
+            });
+            return 0;
+        }
+
+        /// <summary>
+        /// 查询医疗文书
+        /// </summary>
+        public Int32 SearchDTItemListOfDoc(DTItemQry itemQry, DTItemList itemList)
+        {
+            string strSql = FormatSQL("select t1.FILE_NO, t1.TOPIC, t1.CREATE_DATE_TIME, t1.CREATOR_NAME from EMR.MR_FILE_INDEX t1 where {0}",
+                GetVisitCondition(itemQry, "t1.HOSPITAL_CODE", "t1.PATIENT_ID", "t1.VISIT_ID", "t1.VISIT_DATE", "t1.VISIT_NO"));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                AddItem(itemList, "医疗文书", GetStringValue(dbDataReader, 1), GetDateTimeValue(dbDataReader, 2), GetStringValue(dbDataReader, 3),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetNumberText(dbDataReader, 0));
+            });
+            return 0;
+        }
+
+        /// <summary>
+        /// 查询处置（门诊）：主题是处置类别名称和项目名称，如“检查 胸部CT”
+        /// </summary>
+        public Int32 SearchDTItemListOfTreatment(DTItemQry itemQry, DTItemList itemList)
+        {
+            if (!itemQry.vstInfo.IsClinicVisit)
+            {
+                return 0;
+            }
+
+            DictList orderClassDict = new DictList();
+            SearchDict(itemQry.PatInfo.OriginalHospitalID, null, ORDER_CLASS_DICT, "ORDER_CLASS_CODE", "ORDER_CLASS_NAME", orderClassDict);
+            string strSql = FormatSQL("select t1.ITEM_NO, t1.ITEM_CLASS, t1.ITEM_NAME, t1.ORDER_DATE_TIME, t1.DOCTOR from OUTPDOCT.OUTP_TREAT_REC t1 where {0}",
+                GetVisitCondition(itemQry, "t1.HOSPITAL_CODE", "t1.PATIENT_ID", null, "t1.VISIT_DATE", "t1.VISIT_NO"));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                AddItem(itemList, "处置", orderClassDict.GetName(GetStringValue(dbDataReader, 1)) + " " + GetStringValue(dbDataReader, 2), GetDateTimeValue(dbDataReader, 3), GetStringValue(dbDataReader, 4),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetNumberText(dbDataReader, 0));
+            });
+            return 0;
+        }
+
+        /// <summary>
+        /// 查询处方（门诊）：每种药品一项
+        /// </summary>
+        public Int32 SearchDTItemListOfPrescription(DTItemQry itemQry, DTItemList itemList)
+        {
+            if (!itemQry.vstInfo.IsClinicVisit)
+            {
+                return 0;
+            }
+
+            string strSql = FormatSQL("select t1.DRUG_NAME, t1.DOSAGE, t1.DOSAGE_UNITS, t1.ADMINISTRATION, t1.FREQUENCY, t1.ITEM_NO, t1.ORDER_DATE_TIME, t1.DOCTOR from OUTPDOCT.OUTP_PRESC t1 where {0}",
+                GetVisitCondition(itemQry, "t1.HOSPITAL_CODE", "t1.PATIENT_ID", null, "t1.VISIT_DATE", "t1.VISIT_NO"));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                AddItem(itemList, "处方", GetDosageText(dbDataReader, 0), GetDateTimeValue(dbDataReader, 6), GetStringValue(dbDataReader, 7),
+                    itemQry.PatInfo.OriginalHospitalID, itemQry.PatInfo.PatientID, GetNumberText(dbDataReader, 5));
+            });
+            return 0;
+        }
+
+        /// <summary>
         /// 有时间时添加一个就诊事件项目
         /// </summary>
         private static void AddPatVisitItem(DTItemList itemList, string type, DateTime? dateTime, string topic, string staffer, string[] indexes)
         {
             if (dateTime.HasValue)
             {
-                DTItem item = new DTItem();
-                item.Type = type;
-                item.Topic = topic;
-                item.DTDateTime = dateTime.Value;
-                item.staffer = staffer;
-                item.IndexList.AddRange(indexes);
-                itemList.Add(item);
+                AddItem(itemList, type, topic, dateTime, staffer, indexes);
             }
         }
 
@@ -320,10 +407,7 @@ namespace SytaNex.DataAccess.Interface
                 orders.HOSPITAL_CODEColumn, EscapeLiteral(indexList[0]), orders.SERIAL_NOColumn, EscapeLiteral(indexList[4]));
             int rowCount = ReadRows(strSql, delegate(DbDataReader dbDataReader)
             {
-                double? dosage = GetDoubleValue(dbDataReader, 1);
-                string description = string.Format("{0} {1}{2} {3} {4}", GetStringValue(dbDataReader, 0), dosage.HasValue ? dosage.Value.ToString() : "",
-                    GetStringValue(dbDataReader, 2), GetStringValue(dbDataReader, 3), GetStringValue(dbDataReader, 4));
-                orderOrderingDetail.Description = description.Trim();
+                orderOrderingDetail.Description = GetDosageText(dbDataReader, 0);
                 orderOrderingDetail.Ordering = GetWhoAndWhen(dbDataReader, 5, 6);
                 orderOrderingDetail.Transcribe = GetWhoAndWhen(dbDataReader, 7, 8);
                 orderOrderingDetail.Check = GetWhoAndWhen(dbDataReader, 9, 10);
@@ -375,6 +459,72 @@ namespace SytaNex.DataAccess.Interface
                 examDetail.StepList.Add(NewStep("报告", GetDateTimeValue(dbDataReader, 4), GetStringValue(dbDataReader, 5)));
                 examDetail.ReportSummary = (GetStringValue(dbDataReader, 6) + Environment.NewLine + GetStringValue(dbDataReader, 7)).Trim();
                 examDetail.Image = GetImageValue(dbDataReader, 8);
+            });
+            CheckDetailFound(rowCount);
+            return 0;
+        }
+
+        /// <summary>
+        /// 检验的细节：检验名称，申请、标本接收、报告的步骤，以及按项目序号排列的各项结果
+        /// </summary>
+        public Int32 SearchLabTestDetail(List<String> indexList, LabTestDetail labTestDetail)
+        {
+            string strSql = FormatSQL("select t1.SUBJECT, t1.REQUESTED_DATE_TIME, t1.ORDERING_PROVIDER, t1.SPCM_RECEIVED_DATE_TIME, t1.RESULTS_RPT_DATE_TIME, t1.VERIFIED_BY from LAB.LAB_TEST_MASTER t1 where t1.HOSPITAL_CODE='{0}' and t1.TEST_NO='{1}'",
+                EscapeLiteral(indexList[0]), EscapeLiteral(indexList[2]));
+            int rowCount = ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                labTestDetail.TestTypeName = GetStringValue(dbDataReader, 0);
+                labTestDetail.StepList.Add(NewStep("申请", GetDateTimeValue(dbDataReader, 1), GetStringValue(dbDataReader, 2)));
+                labTestDetail.StepList.Add(NewStep("标本接收", GetDateTimeValue(dbDataReader, 3), ""));
+                labTestDetail.StepList.Add(NewStep("报告", GetDateTimeValue(dbDataReader, 4), GetStringValue(dbDataReader, 5)));
+            });
+            CheckDetailFound(rowCount);
+
+            strSql = FormatSQL("select t1.REPORT_ITEM_NAME, t1.RESULT, t1.UNITS, t1.NORMAL_VALUE from LAB.LAB_RESULT t1 where t1.HOSPITAL_CODE='{0}' and t1.TEST_NO='{1}' order by t1.ITEM_NO",
+                EscapeLiteral(indexList[0]), EscapeLiteral(indexList[2]));
+            ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                LabTestResult result = new LabTestResult();
+                result.ItemName = GetStringValue(dbDataReader, 0);
+                result.Result = GetStringValue(dbDataReader, 1);
+                result.Unit = GetStringValue(dbDataReader, 2);
+                result.NormalValue = GetStringValue(dbDataReader, 3);
+                labTestDetail.TestResultList.Add(result);
+            });
+            return 0;
+        }
+
+        /// <summary>
+        /// 手术的细节：手术名称、手术记录摘要，以及入室、开始、结束、出室的步骤
+        /// </summary>
+        public Int32 SearchOperationDetail(List<String> indexList, OperationDetail operationDetail)
+        {
+            string strSql = FormatSQL("select t1.OPERATION_NAME, t1.OPERATION_SUMMARY, t1.IN_DATE_TIME, t1.START_DATE_TIME, t1.END_DATE_TIME, t1.OUT_DATE_TIME, t1.SURGEON from OPERATION.OPERATION_MASTER t1 where t1.HOSPITAL_CODE='{0}' and t1.PATIENT_ID='{1}' and t1.VISIT_ID='{2}' and t1.OPER_ID='{3}'",
+                EscapeLiteral(indexList[0]), EscapeLiteral(indexList[1]), EscapeLiteral(indexList[2]), EscapeLiteral(indexList[3]));
+            int rowCount = ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                operationDetail.OperationName = GetStringValue(dbDataReader, 0);
+                operationDetail.ReportSummary = GetStringValue(dbDataReader, 1);
+                operationDetail.StepList.Add(NewStep("入手术室", GetDateTimeValue(dbDataReader, 2), ""));
+                operationDetail.StepList.Add(NewStep("手术开始", GetDateTimeValue(dbDataReader, 3), GetStringValue(dbDataReader, 6)));
+                operationDetail.StepList.Add(NewStep("手术结束", GetDateTimeValue(dbDataReader, 4), ""));
+                operationDetail.StepList.Add(NewStep("出手术室", GetDateTimeValue(dbDataReader, 5), ""));
+            });
+            CheckDetailFound(rowCount);
+            return 0;
+        }
+
+        /// <summary>
+        /// 医疗文书的细节：标题和摘要
+        /// </summary>
+        public Int32 SearchMedicalDetail(List<String> indexList, MedicalDetail medicalDetail)
+        {
+            string strSql = FormatSQL("select t1.TOPIC, t1.SUMMARY from EMR.MR_FILE_INDEX t1 where t1.HOSPITAL_CODE='{0}' and t1.PATIENT_ID='{1}' and t1.FILE_NO='{2}'",
+                EscapeLiteral(indexList[0]), EscapeLiteral(indexList[1]), EscapeLiteral(indexList[2]));
+            int rowCount = ReadRows(strSql, delegate(DbDataReader dbDataReader)
+            {
+                medicalDetail.DocTitile = GetStringValue(dbDataReader, 0);
+                medicalDetail.DocSummary = GetStringValue(dbDataReader, 1);
             });
             CheckDetailFound(rowCount);
             return 0;
