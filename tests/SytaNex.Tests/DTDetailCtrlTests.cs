@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SytaNex.Tests
+{
+    public class DTDetailCtrlTests : IDisposable
+    {
+        private readonly SampleVisit visit = new SampleVisit();
+        private readonly Form host = new Form();
+        private readonly DTDetailCtrl dtDetailCtrl = new DTDetailCtrl();
+        private readonly DataGridView grid;
+
+        // 像宿主程序一样：控件停靠在窗口中，依次设置数据库、患者和住院
+        public DTDetailCtrlTests()
+        {
+            visit.InsertInpatientStay();
+            host.Size = new Size(1000, 640);
+            dtDetailCtrl.Dock = DockStyle.Fill;
+            host.Controls.Add(dtDetailCtrl);
+            host.Show();
+            dtDetailCtrl.SetDBInfo(LocalDatabase.Server, LocalDatabase.User, LocalDatabase.Password);
+            dtDetailCtrl.SetPatientInfo(visit.HospitalCode, "L1");
+            dtDetailCtrl.SetVisitInfo("1");
+            grid = (DataGridView)Find("dgvDTDetail");
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
+
+        private Control Find(string name)
+        {
+            return dtDetailCtrl.Controls.Find(name, true)[0];
+        }
+
+        private static object Invoke(object target, Type type, string method, params object[] args)
+        {
+            return type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        private static object GetField(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        // 表格各行：日期分隔行记作日期，项目行记作项目类型，到补满表格的空行为止
+        private List<string> ShownRows()
+        {
+            List<string> rows = new List<string>();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.Tag == null)
+                {
+                    rows.Add(((DateTime)row.Cells["DateTime"].Value).ToString("MM-dd"));
+                }
+                else if (row.Tag is DTItem)
+                {
+                    rows.Add(((DTItem)row.Tag).Type);
+                }
+            }
+            return rows;
+        }
+
+        private int RowOf(string type)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.Tag is DTItem && ((DTItem)row.Tag).Type == type)
+                {
+                    return row.Index;
+                }
+            }
+            return -1;
+        }
+
+        [Fact]
+        public void ShowsItemsUnderDateRowsAndSortsDescending()
+        {
+            Assert.Equal(new[] { "03-01", "入院", "医嘱下达", "检查", "检验", "医疗文书", "03-02", "体征录入", "03-03", "手术" }, ShownRows());
+            Assert.Equal("检查 胸部CT", grid.Rows[RowOf("医嘱下达")].Cells["Detail"].Value);
+            Assert.Equal("李医生", grid.Rows[RowOf("医嘱下达")].Cells["Names"].Value);
+            Assert.Equal("", grid.Rows[grid.RowCount - 1].Tag);
+
+            ((ComboBox)Find("combSort")).SelectedIndex = 1;
+
+            Assert.Equal(new[] { "03-03", "手术", "03-02", "体征录入", "03-01", "医疗文书", "检验", "检查", "医嘱下达", "入院" }, ShownRows());
+        }
+
+        [Fact]
+        public void UncheckingAKindInTheDropDownHidesItsRows()
+        {
+            ExtendedComboBox combDisplayItems = (ExtendedComboBox)Find("combDisplayItems");
+            TreeView tree = (TreeView)((Form)GetField(combDisplayItems, "comboForm")).Controls[0];
+            tree.Nodes["Exam"].Checked = false;
+            Invoke(tree, typeof(TreeView), "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tree.Nodes["Exam"], MouseButtons.Left, 1, 0, 0));
+
+            Assert.Equal(new[] { "03-01", "入院", "医嘱下达", "检验", "医疗文书", "03-02", "体征录入", "03-03", "手术" }, ShownRows());
+        }
+
+        [Fact]
+        public void SearchWithWildcardFindsTheNextMatchingRowAndGoesOnFromIt()
+        {
+            Find("txtSearchContent").Text = "胸*CT";
+            Button btnSearch = (Button)Find("btnSearch");
+
+            btnSearch.PerformClick();
+            Assert.Equal(RowOf("医嘱下达"), grid.CurrentCell.RowIndex);
+            btnSearch.PerformClick();
+            Assert.Equal(RowOf("检查"), grid.CurrentCell.RowIndex);
+            btnSearch.PerformClick();
+            Assert.Equal(RowOf("医嘱下达"), grid.CurrentCell.RowIndex);
+        }
+
+        [Fact]
+        public void ClickingAnExamRowColoursItsOrderRows()
+        {
+            Invoke(grid, typeof(DataGridView), "OnCellClick", new DataGridViewCellEventArgs(2, RowOf("检查")));
+
+            Color related = Color.FromArgb(188, 207, 141);
+            Assert.Equal(related, grid.Rows[RowOf("检查")].DefaultCellStyle.BackColor);
+            Assert.Equal(related, grid.Rows[RowOf("医嘱下达")].DefaultCellStyle.BackColor);
+            Assert.NotEqual(related, grid.Rows[RowOf("检验")].DefaultCellStyle.BackColor);
+        }
+
+        [Fact]
+        public void HoveringTheExamRowLoadsItsReportIntoExamToolTip()
+        {
+            LocalDatabase.Execute("insert into EXAM.EXAM_REPORT (HOSPITAL_CODE, EXAM_NO, DESCRIPTION, IMPRESSION) values (@p0, 'E1', '双肺纹理清晰', '未见异常')", visit.HospitalCode);
+            int examRow = RowOf("检查");
+            grid.Rows[examRow].Selected = true;
+            Rectangle cell = grid.GetCellDisplayRectangle(2, examRow, false);
+            Cursor.Position = grid.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
+
+            Invoke(dtDetailCtrl, typeof(DTDetailCtrl), "hoverTimer_Tick", dtDetailCtrl, EventArgs.Empty);
+            ((Thread)GetField(dtDetailCtrl, "toolTipThread")).Join();
+
+            ExamToolTip examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
+            Assert.Equal("影像 胸部CT", examToolTip.Controls["lblExamItemName"].Text);
+            Assert.Contains("双肺纹理清晰", examToolTip.Controls["lblReportSummary"].Text);
+            Assert.Contains("吴技师", examToolTip.Controls["lblSteps"].Text);
+        }
+
+        [Fact]
+        public void DoubleClickingAnItemRowRaisesRowDoubleClick()
+        {
+            DTItem raised = null;
+            dtDetailCtrl.RowDoubleClick += delegate(DTItem dti) { raised = dti; };
+
+            Invoke(grid, typeof(DataGridView), "OnCellDoubleClick", new DataGridViewCellEventArgs(2, RowOf("检验")));
+
+            Assert.NotNull(raised);
+            Assert.Same(grid.Rows[RowOf("检验")].Tag, raised);
+            Assert.Equal("血常规", raised.Topic);
+        }
+    }
+}
