@@ -1080,6 +1080,14 @@ namespace SytaNex
 
         private void ShowToolTipForm()
         {
+            // 读取线程调用时转到界面线程，并按提示控件设定窗口大小（Mono 不会立即应用别的线程设置的大小）
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(ShowToolTipForm));
+                return;
+            }
+            tooltipForm.Size = tooltipForm.Controls[0].Size;
+
             // 鼠标对应的位置
             int x = Cursor.Position.X;
             int y = Cursor.Position.Y;

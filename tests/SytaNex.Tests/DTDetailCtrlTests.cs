@@ -138,12 +138,19 @@ namespace SytaNex.Tests
             Cursor.Position = grid.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
 
             Invoke(dtDetailCtrl, typeof(DTDetailCtrl), "hoverTimer_Tick", dtDetailCtrl, EventArgs.Empty);
-            ((Thread)GetField(dtDetailCtrl, "toolTipThread")).Join();
+            // 读取线程在界面线程上填充提示控件，等它时要处理消息
+            Thread toolTipThread = (Thread)GetField(dtDetailCtrl, "toolTipThread");
+            while (toolTipThread.IsAlive)
+            {
+                Application.DoEvents();
+            }
 
             ExamToolTip examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
             Assert.Equal("影像 胸部CT", examToolTip.Controls["lblExamItemName"].Text);
             Assert.Contains("双肺纹理清晰", examToolTip.Controls["lblReportSummary"].Text);
             Assert.Contains("吴技师", examToolTip.Controls["lblSteps"].Text);
+            Application.DoEvents();
+            Assert.Equal(examToolTip.Size, ((Form)GetField(dtDetailCtrl, "tooltipForm")).Size);
         }
 
         [Fact]

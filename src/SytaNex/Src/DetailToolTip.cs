@@ -35,8 +35,28 @@ namespace SytaNex
         /// <param name="message">错误信息</param>
         public void SetErrorMessage(string message)
         {
-            lblMessage.Text = message;
-            ShowControls(lblMessage);
+            RunOnOwnerThread(delegate
+            {
+                lblMessage.Text = message;
+                ShowControls(lblMessage);
+            });
+        }
+
+        /// <summary>
+        /// 在创建控件的线程上填充内容并调整大小：DTDetailCtrl 从读取细节的线程调用 SetContent，
+        /// 而别的线程改变的文本和大小不会立即生效（Mono）
+        /// </summary>
+        /// <param name="fill">填充内容并调整大小</param>
+        protected void RunOnOwnerThread(MethodInvoker fill)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(fill);
+            }
+            else
+            {
+                fill();
+            }
         }
 
         /// <summary>

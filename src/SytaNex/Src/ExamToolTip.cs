@@ -26,19 +26,22 @@ namespace SytaNex
         /// <param name="examDetail">细节内容</param>
         public void SetContent(ExamDetail examDetail)
         {
-            lblExamItemName.Text = examDetail.ExamItemName;
-            picImage.Image = examDetail.Image;
-            lblReportSummary.Text = "报告：" + examDetail.ReportSummary;
-            lblSteps.Text = FormatSteps(examDetail.StepList);
+            RunOnOwnerThread(delegate
+            {
+                lblExamItemName.Text = examDetail.ExamItemName;
+                picImage.Image = examDetail.Image;
+                lblReportSummary.Text = "报告：" + examDetail.ReportSummary;
+                lblSteps.Text = FormatSteps(examDetail.StepList);
 
-            if (examDetail.Image == null)
-            {
-                ShowControls(lblExamItemName, lblReportSummary, lblSteps);
-            }
-            else
-            {
-                ShowControls(lblExamItemName, picImage, lblReportSummary, lblSteps);
-            }
+                if (examDetail.Image == null)
+                {
+                    ShowControls(lblExamItemName, lblReportSummary, lblSteps);
+                }
+                else
+                {
+                    ShowControls(lblExamItemName, picImage, lblReportSummary, lblSteps);
+                }
+            });
         }
 
         /// <summary>

@@ -25,18 +25,21 @@ namespace SytaNex
         /// <param name="labTestDetail">细节内容</param>
         public void SetContent(LabTestDetail labTestDetail)
         {
-            lblTestTypeName.Text = labTestDetail.TestTypeName;
-            lblSteps.Text = FormatSteps(labTestDetail.StepList);
-
-            System.Text.StringBuilder builder = new System.Text.StringBuilder("检验结果：");
-            foreach (LabTestResult result in labTestDetail.TestResultList)
+            RunOnOwnerThread(delegate
             {
-                builder.AppendLine();
-                builder.AppendFormat("{0}  {1} {2}  （正常值：{3}）", result.ItemName, result.Result, result.Unit, result.NormalValue);
-            }
-            lblResults.Text = builder.ToString();
+                lblTestTypeName.Text = labTestDetail.TestTypeName;
+                lblSteps.Text = FormatSteps(labTestDetail.StepList);
 
-            ShowControls(lblTestTypeName, lblSteps, lblResults);
+                System.Text.StringBuilder builder = new System.Text.StringBuilder("检验结果：");
+                foreach (LabTestResult result in labTestDetail.TestResultList)
+                {
+                    builder.AppendLine();
+                    builder.AppendFormat("{0}  {1} {2}  （正常值：{3}）", result.ItemName, result.Result, result.Unit, result.NormalValue);
+                }
+                lblResults.Text = builder.ToString();
+
+                ShowControls(lblTestTypeName, lblSteps, lblResults);
+            });
         }
 
         /// <summary>

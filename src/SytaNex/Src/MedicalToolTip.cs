@@ -24,10 +24,13 @@ namespace SytaNex
         /// <param name="medicalDetail">细节内容</param>
         public void SetContent(MedicalDetail medicalDetail)
         {
-            lblDocTitle.Text = medicalDetail.DocTitile;
-            lblDocSummary.Text = medicalDetail.DocSummary;
+            RunOnOwnerThread(delegate
+            {
+                lblDocTitle.Text = medicalDetail.DocTitile;
+                lblDocSummary.Text = medicalDetail.DocSummary;
 
-            ShowControls(lblDocTitle, lblDocSummary);
+                ShowControls(lblDocTitle, lblDocSummary);
+            });
         }
 
         /// <summary>

@@ -25,11 +25,14 @@ namespace SytaNex
         /// <param name="operationDetail">细节内容</param>
         public void SetContent(OperationDetail operationDetail)
         {
-            lblOperationName.Text = operationDetail.OperationName;
-            lblReportSummary.Text = "手术记录：" + operationDetail.ReportSummary;
-            lblSteps.Text = FormatSteps(operationDetail.StepList);
+            RunOnOwnerThread(delegate
+            {
+                lblOperationName.Text = operationDetail.OperationName;
+                lblReportSummary.Text = "手术记录：" + operationDetail.ReportSummary;
+                lblSteps.Text = FormatSteps(operationDetail.StepList);
 
-            ShowControls(lblOperationName, lblReportSummary, lblSteps);
+                ShowControls(lblOperationName, lblReportSummary, lblSteps);
+            });
         }
 
         /// <summary>

@@ -24,9 +24,12 @@ namespace SytaNex
         /// <param name="orderExecuteDetail">细节内容</param>
         public void SetContent(OrderExecuteDetail orderExecuteDetail)
         {
-            lblSteps.Text = FormatSteps(orderExecuteDetail);
+            RunOnOwnerThread(delegate
+            {
+                lblSteps.Text = FormatSteps(orderExecuteDetail);
 
-            ShowControls(lblTitle, lblSteps);
+                ShowControls(lblTitle, lblSteps);
+            });
         }
 
         /// <summary>

@@ -26,12 +26,15 @@ namespace SytaNex
         /// <param name="orderOrderingDetail">细节内容</param>
         public void SetContent(OrderOrderingDetail orderOrderingDetail)
         {
-            lblDescription.Text = orderOrderingDetail.Description;
-            lblOrdering.Text = "下达：" + orderOrderingDetail.Ordering;
-            lblTranscribe.Text = "转抄：" + orderOrderingDetail.Transcribe;
-            lblCheck.Text = "校对：" + orderOrderingDetail.Check;
+            RunOnOwnerThread(delegate
+            {
+                lblDescription.Text = orderOrderingDetail.Description;
+                lblOrdering.Text = "下达：" + orderOrderingDetail.Ordering;
+                lblTranscribe.Text = "转抄：" + orderOrderingDetail.Transcribe;
+                lblCheck.Text = "校对：" + orderOrderingDetail.Check;
 
-            ShowControls(lblDescription, lblOrdering, lblTranscribe, lblCheck);
+                ShowControls(lblDescription, lblOrdering, lblTranscribe, lblCheck);
+            });
         }
 
         /// <summary>
