@@ -95,10 +95,7 @@ namespace SytaNex.Tests
         [Fact]
         public void UncheckingAKindInTheDropDownHidesItsRows()
         {
-            ExtendedComboBox combDisplayItems = (ExtendedComboBox)Find("combDisplayItems");
-            TreeView tree = (TreeView)((Form)GetField(combDisplayItems, "comboForm")).Controls[0];
-            tree.Nodes["Exam"].Checked = false;
-            Invoke(tree, typeof(TreeView), "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tree.Nodes["Exam"], MouseButtons.Left, 1, 0, 0));
+            ExtendedComboBoxTests.ClickNode((ExtendedComboBox)Find("combDisplayItems"), "Exam", false);
 
             Assert.Equal(new[] { "03-01", "入院", "医嘱下达", "检验", "医疗文书", "03-02", "体征录入", "03-03", "手术" }, ShownRows());
         }

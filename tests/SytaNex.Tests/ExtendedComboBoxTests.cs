@@ -15,7 +15,7 @@ namespace SytaNex.Tests
         }
 
         // 像用户单击复选框一样：先改变节点的勾选，再让树触发 NodeMouseClick，交给 ComboForm 自己的处理方法
-        private static void ClickNode(ExtendedComboBox combo, string nodeName, bool check)
+        internal static void ClickNode(ExtendedComboBox combo, string nodeName, bool check)
         {
             TreeView tree = (TreeView)GetComboForm(combo).Controls[0];
             TreeNode node = tree.Nodes[nodeName];
