@@ -125,29 +125,42 @@ namespace SytaNex.Tests
             Assert.NotEqual(related, grid.Rows[RowOf("检验")].DefaultCellStyle.BackColor);
         }
 
-        [Fact]
-        public void HoveringTheExamRowLoadsItsReportIntoExamToolTip()
+        // 像鼠标停在该行上一样触发悬浮计时器，并等读取线程在界面线程上填充提示控件
+        private void HoverOver(int row)
         {
-            LocalDatabase.Execute("insert into EXAM.EXAM_REPORT (HOSPITAL_CODE, EXAM_NO, DESCRIPTION, IMPRESSION) values (@p0, 'E1', '双肺纹理清晰', '未见异常')", visit.HospitalCode);
-            int examRow = RowOf("检查");
-            grid.Rows[examRow].Selected = true;
-            Rectangle cell = grid.GetCellDisplayRectangle(2, examRow, false);
+            grid.Rows[row].Selected = true;
+            Rectangle cell = grid.GetCellDisplayRectangle(2, row, false);
             Cursor.Position = grid.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
 
             Invoke(dtDetailCtrl, typeof(DTDetailCtrl), "hoverTimer_Tick", dtDetailCtrl, EventArgs.Empty);
-            // 读取线程在界面线程上填充提示控件，等它时要处理消息
             Thread toolTipThread = (Thread)GetField(dtDetailCtrl, "toolTipThread");
             while (toolTipThread.IsAlive)
             {
                 Application.DoEvents();
             }
+            Application.DoEvents();
+        }
 
+        [Fact]
+        public void HoveringARowLoadsItsDetailOrShowsOnlyThatItIsMissing()
+        {
+            LocalDatabase.Execute("insert into EXAM.EXAM_REPORT (HOSPITAL_CODE, EXAM_NO, DESCRIPTION, IMPRESSION) values (@p0, 'E1', '双肺纹理清晰', '未见异常')", visit.HospitalCode);
+            Form tooltipForm = (Form)GetField(dtDetailCtrl, "tooltipForm");
+
+            HoverOver(RowOf("检查"));
             ExamToolTip examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
             Assert.Equal("影像 胸部CT", examToolTip.Controls["lblExamItemName"].Text);
             Assert.Contains("双肺纹理清晰", examToolTip.Controls["lblReportSummary"].Text);
             Assert.Contains("吴技师", examToolTip.Controls["lblSteps"].Text);
-            Application.DoEvents();
-            Assert.Equal(examToolTip.Size, ((Form)GetField(dtDetailCtrl, "tooltipForm")).Size);
+            Assert.Equal(examToolTip.Size, tooltipForm.Size);
+
+            // 文书的记录已被删除：窗口只是信息框，至少为窗口的最小尺寸
+            LocalDatabase.Execute("delete from EMR.MR_FILE_INDEX where HOSPITAL_CODE = @p0", visit.HospitalCode);
+            HoverOver(RowOf("医疗文书"));
+            MedicalToolTip medicalToolTip = (MedicalToolTip)GetField(dtDetailCtrl, "medicalToolTip");
+            Assert.Equal("没有详细记录", medicalToolTip.Controls["lblMessage"].Text);
+            Assert.Equal(medicalToolTip.Size, tooltipForm.Size);
+            Assert.True(tooltipForm.Width >= 50 && tooltipForm.Height >= 50);
         }
 
         [Fact]

@@ -39,6 +39,14 @@ namespace SytaNex
             {
                 lblMessage.Text = message;
                 ShowControls(lblMessage);
+
+                // 出错时 DTDetailCtrl 不再调整悬浮窗口：窗口只显示信息框，信息框至少填满窗口的最小尺寸（已被下一次悬浮移出窗口的控件不调整）
+                Form window = FindForm();
+                if (window != null)
+                {
+                    Size = new Size(Math.Max(Width, window.MinimumSize.Width), Math.Max(Height, window.MinimumSize.Height));
+                    window.Size = Size;
+                }
             });
         }
 
