@@ -54,6 +54,10 @@ namespace SytaNex.Tests
             Assert.Single(dictList);
             Assert.Equal("检验", dictList[0].Name);
 
+            // 多个代码：每个代码的一行都读出
+            Assert.Equal(0, dbBase.SearchDict(hospitalCode, new string[] { "C", "D" }, "COMM.ORDER_CLASS_DICT", "ORDER_CLASS_CODE", "ORDER_CLASS_NAME", dictList));
+            Assert.Equal(2, dictList.Count);
+
             Exception exception = Assert.Throws<Exception>(() => dbBase.SearchDict(hospitalCode, null, "COMM.NO_SUCH_DICT", "CODE", "NAME", dictList));
             Assert.StartsWith("数据访问错误", exception.Message);
             dbBase.LogOff();

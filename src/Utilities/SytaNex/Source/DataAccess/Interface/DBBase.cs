@@ -278,8 +278,9 @@ namespace SytaNex.DataAccess.Interface
                     {
                         for (int idx = 0; idx < codeCount; idx++)
                         {
-                            sqlBuilder.Append(" and " + colCode + "='" + EscapeLiteral(codes[idx]) + "'");
+                            sqlBuilder.Append((idx == 0 ? " and (" : " or ") + colCode + "='" + EscapeLiteral(codes[idx]) + "'");
                         }
+                        sqlBuilder.Append(")");
                     }
                     strSql = sqlBuilder.ToString();
                 }
