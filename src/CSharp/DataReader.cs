@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 using SytaNex.DataAccess.Interface;
 
@@ -7,6 +8,7 @@ namespace SytaNex
 {
     /// <summary>
     /// This class implements the logic that reads various data.
+    /// Its methods are synchronized: DTDetailCtrl calls them from its own thread and from the thread that loads a detail.
     /// </summary>
     public class DataReader
     {
@@ -21,6 +23,7 @@ namespace SytaNex
         /// <summary>
         /// If the current database connection is valid.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public bool IsValid()
         {
             return this.DBAccess.IsActive();
@@ -29,6 +32,7 @@ namespace SytaNex
         /// <summary>
         /// Open database connection.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 LogOn(String serverName, String userName, String password)
         {
             return this.DBAccess.LogOn(serverName, userName, password);
@@ -37,6 +41,7 @@ namespace SytaNex
         /// <summary>
         /// Close database connection.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 LogOff()
         {
             return this.DBAccess.LogOff();
@@ -45,6 +50,7 @@ namespace SytaNex
         /// <summary>
         /// Get all Doctor-Treatment items according to patient and visit.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetDTItemList(DTItemQry    itemQry,
                                    DTItemList   itemList)
         {
@@ -84,6 +90,7 @@ namespace SytaNex
         /// Find order ordering detail according the index list, one index
         /// record a order.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetOrderOrderingDetail(List<String>         indexList,
                                             OrderOrderingDetail  orderOrderingDetail)
         {
@@ -94,6 +101,7 @@ namespace SytaNex
         /// Find order executing detail according the index list, one index
         /// record a order.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetOrderExecuteDetail(List<String>         indexList,
                                            OrderExecuteDetail   orderExecuteDetail)
         {
@@ -103,6 +111,7 @@ namespace SytaNex
         /// <summary>
         /// Find exam detail according the index list, one index to one exam.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetExamDetail(List<String>    indexList,
                                    ExamDetail      examDetail)
         {
@@ -112,6 +121,7 @@ namespace SytaNex
         /// <summary>
         /// Find lab test detail according the index list, one index to one lab test.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetLabTestDetail(List<String>     indexList,
                                       LabTestDetail    labTestDetail)
         {
@@ -121,6 +131,7 @@ namespace SytaNex
         /// <summary>
         /// Find operation detail according the index list, one index to one operation.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetOperationDetail(List<String>      indexList,
                                         OperationDetail   operationDetail)
         {
@@ -130,6 +141,7 @@ namespace SytaNex
         /// <summary>
         /// Find Medical detail according the index list, one index to one Medical.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public Int32 GetMedicalDetail(List<String>      indexList,
                                       MedicalDetail     medicalDetail)
         {

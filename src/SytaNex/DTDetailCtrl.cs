@@ -74,8 +74,8 @@ namespace SytaNex
         // 搜索起始位置
         private int searchRow;
 
-        // 存储相关项目行的列表
-        private List<int> relatedRows;
+        // 存储相关项目行的列表（Init 设置排序方式时就已显示列表）
+        private List<int> relatedRows = new List<int>();
 
         #region 初始化
 
@@ -393,8 +393,9 @@ namespace SytaNex
         /// </summary>
         private void ShowDTItemList()
         {
-            // 清除DataGridView中的内容
+            // 清除DataGridView中的内容，原来的关联行随之失效
             dgvDTDetail.Rows.Clear();
+            relatedRows.Clear();
 
             // 按顺序显示诊疗明细项目列表中的各项
             if (dtItemList.Count != 0)
@@ -809,7 +810,7 @@ namespace SytaNex
                 dataReader.GetExamDetail(dtItem.IndexList, examDetail);
 
                 // 补充检查名
-                examDetail.ExamItemName = dgvDTDetail.SelectedRows[0].Cells["Detail"].Value.ToString();
+                examDetail.ExamItemName = dtItem.Topic;
 
                 examToolTip.SetContent(examDetail);
             }
@@ -822,6 +823,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 examToolTip.SetErrorMessage("获取详细记录失败");
 
@@ -829,16 +836,20 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = examToolTip.Width;
-            tooltipForm.Height = examToolTip.Height;
-
-            tooltipForm.Controls.Add(examToolTip);
-
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = examToolTip.Width;
+                tooltipForm.Height = examToolTip.Height;
+
+                tooltipForm.Controls.Add(examToolTip);
+
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowLabTestToolTip(object dti)
@@ -872,6 +883,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 labTestToolTip.SetErrorMessage("获取详细记录失败");
 
@@ -879,13 +896,17 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = labTestToolTip.Width;
-            tooltipForm.Height = labTestToolTip.Height;
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = labTestToolTip.Width;
+                tooltipForm.Height = labTestToolTip.Height;
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowOperationToolTip(object dti)
@@ -919,6 +940,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 operationToolTip.SetErrorMessage("获取详细记录失败");
 
@@ -927,13 +954,17 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = operationToolTip.Width;
-            tooltipForm.Height = operationToolTip.Height;
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = operationToolTip.Width;
+                tooltipForm.Height = operationToolTip.Height;
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowOrderingToolTip(object dti)
@@ -967,6 +998,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 orderingToolTip.SetErrorMessage("无法获取详细记录");
 
@@ -974,13 +1011,17 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = orderingToolTip.Width;
-            tooltipForm.Height = orderingToolTip.Height;
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = orderingToolTip.Width;
+                tooltipForm.Height = orderingToolTip.Height;
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowExecuteToolTip(object dti)
@@ -1014,6 +1055,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 executeToolTip.SetErrorMessage("无法获取详细记录");
 
@@ -1021,14 +1068,18 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = executeToolTip.Width;
-            tooltipForm.Height = executeToolTip.Height;
-
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = executeToolTip.Width;
+                tooltipForm.Height = executeToolTip.Height;
+
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowMedicalToolTip(object dti)
@@ -1062,6 +1113,12 @@ namespace SytaNex
             }
             catch (Exception exc)
             {
+                // 悬停移到别的行时读取被中止，不是读取失败
+                if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+                {
+                    return;
+                }
+
                 // 设置错误信息
                 medicalToolTip.SetErrorMessage("无法获取详细记录");
 
@@ -1069,23 +1126,22 @@ namespace SytaNex
                 return;
             }
 
-            tooltipForm.Width = medicalToolTip.Width;
-            tooltipForm.Height = medicalToolTip.Height;
-
-            if (tooltipForm.Visible)
+            // 在界面线程上调整并显示悬浮窗口
+            tooltipForm.Invoke(new MethodInvoker(delegate
             {
-                ShowToolTipForm();
-            }
+                tooltipForm.Width = medicalToolTip.Width;
+                tooltipForm.Height = medicalToolTip.Height;
+
+                if (tooltipForm.Visible)
+                {
+                    ShowToolTipForm();
+                }
+            }));
         }
 
         private void ShowToolTipForm()
         {
-            // 读取线程调用时转到界面线程，并按提示控件设定窗口大小（Mono 不会立即应用别的线程设置的大小）
-            if (InvokeRequired)
-            {
-                Invoke(new MethodInvoker(ShowToolTipForm));
-                return;
-            }
+            // 按提示控件设定窗口大小
             tooltipForm.Size = tooltipForm.Controls[0].Size;
 
             // 鼠标对应的位置
@@ -1186,10 +1242,15 @@ namespace SytaNex
                 if (txtSearchContent.Text.Length != 0)
                 {
                     // 搜索关键字替换，由字符“*”和“?”规定的不完整信息转化成正则表达式。
-                    string regPattern = txtSearchContent.Text.Replace("*", "\\S*");
-                    regPattern = regPattern.Replace("?", "\\S?");
+                    string regPattern = System.Text.RegularExpressions.Regex.Escape(txtSearchContent.Text).Replace("\\*", "\\S*");
+                    regPattern = regPattern.Replace("\\?", "\\S?");
                     regPattern = regPattern.Replace("？", "\\S?");//要求搜索结果包含"？"可输入"*?"
 
+                    // 行数变少（表格缩小或重新显示）时从第一行查找
+                    if (searchRow >= dgvDTDetail.RowCount)
+                    {
+                        searchRow = 0;
+                    }
                     int i = searchRow;//查找起始位置为上次搜索项目下一行
                     bool flag = false; //标记是否已找到匹配项
 
@@ -1246,9 +1307,14 @@ namespace SytaNex
                     if (txtSearchContent.Text.Length != 0)
                     {
                         // 搜索关键字替换，由字符“*”和“?”规定的不完整信息转化成正则表达式。
-                        string regPattern = txtSearchContent.Text.Replace("*", "\\S*");
-                        regPattern = regPattern.Replace("?", "\\S?");
+                        string regPattern = System.Text.RegularExpressions.Regex.Escape(txtSearchContent.Text).Replace("\\*", "\\S*");
+                        regPattern = regPattern.Replace("\\?", "\\S?");
                         regPattern = regPattern.Replace("？", "\\S?");//要求搜索结果包含"？"可输入"*?"
+                        // 行数变少（表格缩小或重新显示）时从第一行查找
+                        if (searchRow >= dgvDTDetail.RowCount)
+                        {
+                            searchRow = 0;
+                        }
                         int i = searchRow;//查找起始位置为上次搜索项目下一行
                         bool flag = false;
                         // 循环一圈查找上次搜索项目下面行中匹配搜索关键词（正则表达式）的项目。

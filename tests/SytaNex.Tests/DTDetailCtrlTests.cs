@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Drawing;
 using System.Reflection;
 using System.Threading;
@@ -112,6 +113,19 @@ namespace SytaNex.Tests
             Assert.Equal(RowOf("检查"), grid.CurrentCell.RowIndex);
             btnSearch.PerformClick();
             Assert.Equal(RowOf("医嘱下达"), grid.CurrentCell.RowIndex);
+
+            // 单击最后的空行后表格缩小：从第一行起查找
+            Invoke(grid, typeof(DataGridView), "OnCellClick", new DataGridViewCellEventArgs(2, grid.RowCount - 1));
+            host.Height = 300;
+            btnSearch.PerformClick();
+            Assert.Equal(RowOf("医嘱下达"), grid.CurrentCell.RowIndex);
+
+            // 括号等字符按原样查找
+            LocalDatabase.Execute("update EMR.MR_FILE_INDEX set TOPIC = '入院记录(一)' where HOSPITAL_CODE = @p0", visit.HospitalCode);
+            dtDetailCtrl.SetVisitInfo("1");
+            Find("txtSearchContent").Text = "记录(";
+            btnSearch.PerformClick();
+            Assert.Equal(RowOf("医疗文书"), grid.CurrentCell.RowIndex);
         }
 
         [Fact]
@@ -123,22 +137,54 @@ namespace SytaNex.Tests
             Assert.Equal(related, grid.Rows[RowOf("检查")].DefaultCellStyle.BackColor);
             Assert.Equal(related, grid.Rows[RowOf("医嘱下达")].DefaultCellStyle.BackColor);
             Assert.NotEqual(related, grid.Rows[RowOf("检验")].DefaultCellStyle.BackColor);
+
+            // 不显示检查后，检验行移到检查原来的行
+            ExtendedComboBoxTests.ClickNode((ExtendedComboBox)Find("combDisplayItems"), "Exam", false);
+            Invoke(grid, typeof(DataGridView), "OnCellClick", new DataGridViewCellEventArgs(2, RowOf("检验")));
+            Assert.Equal(related, grid.Rows[RowOf("检验")].DefaultCellStyle.BackColor);
         }
 
-        // 像鼠标停在该行上一样触发悬浮计时器，并等读取线程在界面线程上填充提示控件
-        private void HoverOver(int row)
+        // 像鼠标停在该行上一样触发悬浮计时器，返回读取细节的线程
+        private Thread StartHover(int row)
         {
             grid.Rows[row].Selected = true;
             Rectangle cell = grid.GetCellDisplayRectangle(2, row, false);
             Cursor.Position = grid.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
 
             Invoke(dtDetailCtrl, typeof(DTDetailCtrl), "hoverTimer_Tick", dtDetailCtrl, EventArgs.Empty);
-            Thread toolTipThread = (Thread)GetField(dtDetailCtrl, "toolTipThread");
+            return (Thread)GetField(dtDetailCtrl, "toolTipThread");
+        }
+
+        // 等读取线程结束，并在界面线程上填充提示控件
+        private static void WaitFor(Thread toolTipThread)
+        {
             while (toolTipThread.IsAlive)
             {
                 Application.DoEvents();
             }
             Application.DoEvents();
+        }
+
+        private void HoverOver(int row)
+        {
+            WaitFor(StartHover(row));
+        }
+
+        // 另一连接在事务中锁住检查报告表，读取检查细节的线程在表上等待时返回
+        private Thread HoverOverExamWhileReportIsLocked(DbConnection locker, out DbTransaction transaction)
+        {
+            transaction = locker.BeginTransaction();
+            DbCommand command = locker.CreateCommand();
+            command.CommandText = "lock table EXAM.EXAM_REPORT in access exclusive mode";
+            command.ExecuteNonQuery();
+
+            Thread toolTipThread = StartHover(RowOf("检查"));
+            command.CommandText = "select count(*) from pg_stat_activity where wait_event_type = 'Lock'";
+            while (Convert.ToInt32(command.ExecuteScalar()) == 0)
+            {
+                Thread.Sleep(10);
+            }
+            return toolTipThread;
         }
 
         [Fact]
@@ -161,6 +207,42 @@ namespace SytaNex.Tests
             Assert.Equal("没有详细记录", medicalToolTip.Controls["lblMessage"].Text);
             Assert.Equal(medicalToolTip.Size, tooltipForm.Size);
             Assert.True(tooltipForm.Width >= 50 && tooltipForm.Height >= 50);
+        }
+
+        // 检查的细节还在读取时，用户改选检验行、宿主重新读取就诊：提示仍是悬停的检查，列表照常读出；悬停到检验行：检验照常读出
+        [Fact]
+        public void HoverDetailLoadsBesideTheUserAndTheHost()
+        {
+            LocalDatabase.Execute("insert into EXAM.EXAM_REPORT (HOSPITAL_CODE, EXAM_NO, DESCRIPTION, IMPRESSION) values (@p0, 'E1', '双肺纹理清晰', '未见异常')", visit.HospitalCode);
+            using (DbConnection locker = LocalDatabase.Open())
+            {
+                DbTransaction transaction;
+                Thread toolTipThread = HoverOverExamWhileReportIsLocked(locker, out transaction);
+                grid.ClearSelection();
+                grid.Rows[RowOf("检验")].Selected = true;
+                transaction.Rollback();
+                WaitFor(toolTipThread);
+                ExamToolTip examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
+                Assert.Equal("影像 胸部CT", examToolTip.Controls["lblExamItemName"].Text);
+
+                toolTipThread = HoverOverExamWhileReportIsLocked(locker, out transaction);
+                ThreadPool.QueueUserWorkItem(delegate { Thread.Sleep(200); transaction.Rollback(); });
+                dtDetailCtrl.SetVisitInfo("1");
+                WaitFor(toolTipThread);
+                Assert.Equal(new[] { "03-01", "入院", "医嘱下达", "检查", "检验", "医疗文书", "03-02", "体征录入", "03-03", "手术" }, ShownRows());
+                examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
+                Assert.Contains("双肺纹理清晰", examToolTip.Controls["lblReportSummary"].Text);
+
+                // 检查还在读取时悬停到检验行：中止检查的读取不算失败，检验照常读出
+                toolTipThread = HoverOverExamWhileReportIsLocked(locker, out transaction);
+                examToolTip = (ExamToolTip)GetField(dtDetailCtrl, "examToolTip");
+                ThreadPool.QueueUserWorkItem(delegate { Thread.Sleep(200); transaction.Rollback(); });
+                WaitFor(StartHover(RowOf("检验")));
+                WaitFor(toolTipThread);
+                Assert.Equal("", examToolTip.Controls["lblMessage"].Text);
+                LabTestToolTip labTestToolTip = (LabTestToolTip)GetField(dtDetailCtrl, "labTestToolTip");
+                Assert.Contains("陈技师", labTestToolTip.Controls["lblSteps"].Text);
+            }
         }
 
         [Fact]

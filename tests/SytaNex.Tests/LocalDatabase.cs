@@ -23,12 +23,18 @@ namespace SytaNex.Tests
             return "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
+        public static DbConnection Open()
+        {
+            DbConnection connection = DbProviderFactories.GetFactory(ConfigurationManager.AppSettings["DbProvider"]).CreateConnection();
+            connection.ConnectionString = string.Format("server={0};user id={1};password={2};", Server, User, Password);
+            connection.Open();
+            return connection;
+        }
+
         public static void Execute(string sql, params object[] values)
         {
-            using (DbConnection connection = DbProviderFactories.GetFactory(ConfigurationManager.AppSettings["DbProvider"]).CreateConnection())
+            using (DbConnection connection = Open())
             {
-                connection.ConnectionString = string.Format("server={0};user id={1};password={2};", Server, User, Password);
-                connection.Open();
                 DbCommand command = connection.CreateCommand();
                 command.CommandText = sql;
                 for (int idx = 0; idx < values.Length; idx++)

@@ -52,14 +52,14 @@ namespace SytaNex
 
         /// <summary>
         /// 在创建控件的线程上填充内容并调整大小：DTDetailCtrl 从读取细节的线程调用 SetContent，
-        /// 而别的线程改变的文本和大小不会立即生效（Mono）
+        /// 而别的线程改变的文本和大小不会立即生效（Mono）；读取线程不等待界面线程
         /// </summary>
         /// <param name="fill">填充内容并调整大小</param>
         protected void RunOnOwnerThread(MethodInvoker fill)
         {
             if (InvokeRequired)
             {
-                Invoke(fill);
+                BeginInvoke(fill);
             }
             else
             {
