@@ -1141,9 +1141,6 @@ namespace SytaNex
 
         private void ShowToolTipForm()
         {
-            // 按提示控件设定窗口大小
-            tooltipForm.Size = tooltipForm.Controls[0].Size;
-
             // 鼠标对应的位置
             int x = Cursor.Position.X;
             int y = Cursor.Position.Y;
