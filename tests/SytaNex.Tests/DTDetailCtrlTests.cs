@@ -155,14 +155,19 @@ namespace SytaNex.Tests
             return (Thread)GetField(dtDetailCtrl, "toolTipThread");
         }
 
-        // 等读取线程结束，并在界面线程上填充提示控件
+        // 等读取线程结束，并在界面线程上填充提示控件；再处理一会儿消息：Mono 稍后才收到窗口大小改变的 X 事件
         private static void WaitFor(Thread toolTipThread)
         {
             while (toolTipThread.IsAlive)
             {
                 Application.DoEvents();
             }
-            Application.DoEvents();
+            DateTime settled = DateTime.Now.AddMilliseconds(200);
+            while (DateTime.Now < settled)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         private void HoverOver(int row)
