@@ -664,11 +664,11 @@ namespace SytaNex
 
             int y = Cursor.Position.Y;
 
-            Point dtDetailP = dgvDTDetail.PointToScreen(new Point(0, 0));
+            Point gridOrigin = dgvDTDetail.PointToScreen(new Point(0, 0));
 
-            int hoverX = x - dtDetailP.X;
+            int hoverX = x - gridOrigin.X;
 
-            int hoverY = y - dtDetailP.Y;
+            int hoverY = y - gridOrigin.Y;
 
             int row = dgvDTDetail.HitTest(hoverX, hoverY).RowIndex;
 
@@ -1249,7 +1249,7 @@ namespace SytaNex
                         searchRow = 0;
                     }
                     int i = searchRow;//查找起始位置为上次搜索项目下一行
-                    bool flag = false; //标记是否已找到匹配项
+                    bool found = false; //标记是否已找到匹配项
 
                     // 循环一圈查找上次搜索项目下面行中匹配搜索关键词（正则表达式）的项目。
                     do
@@ -1267,7 +1267,7 @@ namespace SytaNex
                             {
                                 searchRow = 0;
                             }
-                            flag = true; //已找到匹配项
+                            found = true; //已找到匹配项
                             break; //退出 do...while
                         }
                         //继续查找下一行是否有匹配项
@@ -1279,7 +1279,7 @@ namespace SytaNex
                         }
                     } while (i != searchRow);       // 结束条件为 下一行等于搜索开始行
                     // 如果已经遍历完一圈还没有找到匹配项，则弹出对话框说明没有找到匹配项目。
-                    if (!flag)
+                    if (!found)
                     {
                         MessageBox.Show("已搜索完毕，未找到搜索项！");
                     }
@@ -1313,7 +1313,7 @@ namespace SytaNex
                             searchRow = 0;
                         }
                         int i = searchRow;//查找起始位置为上次搜索项目下一行
-                        bool flag = false;
+                        bool found = false;
                         // 循环一圈查找上次搜索项目下面行中匹配搜索关键词（正则表达式）的项目。
                         do
                         {
@@ -1331,7 +1331,7 @@ namespace SytaNex
                                 {
                                     searchRow = 0;
                                 }
-                                flag = true; //已找到匹配项
+                                found = true; //已找到匹配项
                                 break; //退出 do...while
                             }
                             //继续查找下一行是否有匹配项
@@ -1343,7 +1343,7 @@ namespace SytaNex
                             }
                         } while (i != searchRow);       // 结束条件为 下一行等于搜索开始行
                         // 如果已经遍历完一圈还没有找到匹配项，则弹出对话框说明没有找到匹配项目。
-                        if (!flag)
+                        if (!found)
                         {
                             MessageBox.Show("已搜索完毕，未找到搜索项！");
                         }
@@ -1620,15 +1620,15 @@ namespace SytaNex
             int orderRow = -1;
             for (int i = 0; i < dgvDTDetail.RowCount; i++)
             {
-                string type1 = dgvDTDetail.Rows[i].Cells["Type"].Value.ToString();
-                if (type1.Contains("医嘱"))
+                string rowType = dgvDTDetail.Rows[i].Cells["Type"].Value.ToString();
+                if (rowType.Contains("医嘱"))
                 {
-                    List<string> indexList2 = ((DTItem)dgvDTDetail.Rows[i].Tag).IndexList;
-                    if (indexList2[4] == orderSerialNo)
+                    List<string> rowIndexList = ((DTItem)dgvDTDetail.Rows[i].Tag).IndexList;
+                    if (rowIndexList[4] == orderSerialNo)
                     {
                         relatedRows.Add(i);
                         //若为医嘱开始则记录行数 否则继续查找医嘱开始项
-                        if (type1 == "医嘱下达")
+                        if (rowType == "医嘱下达")
                         {
                             orderRow = i;
                         }

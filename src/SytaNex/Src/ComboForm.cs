@@ -58,9 +58,9 @@ namespace SytaNex
         {
             InitializeComponent();
             checkState = new Dictionary<string, bool>();
-            foreach (TreeNode tempNote in treeView1.Nodes)
+            foreach (TreeNode dataNode in treeView1.Nodes)
             {
-                checkState.Add(tempNote.Name, tempNote.Checked);
+                checkState.Add(dataNode.Name, dataNode.Checked);
             }
             this.Shown += new EventHandler(ComboForm_Shown);
             treeView1.LostFocus += new EventHandler(treeView1_LostFocus);
