@@ -1255,7 +1255,6 @@ namespace SytaNex
                     do
                     {
                         // 搜索匹配项为转换后的关键词（正则表达式）
-                        System.Text.RegularExpressions.Regex.Matches(dgvDTDetail.Rows[i].Cells["Detail"].Value.ToString(), regPattern, System.Text.RegularExpressions.RegexOptions.None);
                         // 获取查找文本中符合regPattern的信息（若有匹配字符串，返回True；若无则返回False
                         if (System.Text.RegularExpressions.Regex.IsMatch(dgvDTDetail.Rows[i].Cells["Detail"].Value.ToString(), regPattern))
                         {
@@ -1318,7 +1317,6 @@ namespace SytaNex
                         do
                         {
                             // 搜索匹配项为转换后的关键词（正则表达式）
-                            System.Text.RegularExpressions.Regex.Matches(dgvDTDetail.Rows[i].Cells["Detail"].Value.ToString(), regPattern, System.Text.RegularExpressions.RegexOptions.None);
                             // 获取查找文本中符合regPattern的信息（若有匹配字符串，返回True；若无则返回False
                             if (System.Text.RegularExpressions.Regex.IsMatch(dgvDTDetail.Rows[i].Cells["Detail"].Value.ToString(), regPattern))
                             {
@@ -1404,8 +1402,6 @@ namespace SytaNex
             }
 
 
-            List<string> indexList = dtItem.IndexList;
-
             string type = dgvDTDetail.Rows[row].Cells["Type"].Value.ToString();
 
             switch (type)
@@ -1482,7 +1478,6 @@ namespace SytaNex
                                     string exam_Name = exam_Full_Name.Substring(exam_Full_Name.LastIndexOf(" ") + 1);
                                     if (orderDTItem.Topic.Contains(exam_Name))//若检查名相同则认为是相关项 
                                     {
-                                        string exam = tempDT.IndexList[2];//检查唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1519,7 +1514,6 @@ namespace SytaNex
                                     string exam_Name = exam_Full_Name.Substring(exam_Full_Name.LastIndexOf(" ") + 1);
                                     if (orderDTItem.Topic.Contains(exam_Name))//若检查名相同则认为是相关项
                                     {
-                                        string exam = tempDT.IndexList[2];//检查唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1565,7 +1559,6 @@ namespace SytaNex
                                     string lab_Full_Name = tempDT.Topic;
                                     if (orderDTItem.Topic.Contains(lab_Full_Name))//若检验名相同则认为是相关项 
                                     {
-                                        string lab = tempDT.IndexList[2];//检验唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1601,7 +1594,6 @@ namespace SytaNex
                                     string lab_Full_Name = tempDT.Topic;
                                     if (orderDTItem.Topic.Contains(lab_Full_Name))//若检验名相同则认为是相关项
                                     {
-                                        string lab = tempDT.IndexList[2];//检验唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1675,7 +1667,6 @@ namespace SytaNex
                                     string exam_Name = exam_Full_Name.Substring(exam_Full_Name.LastIndexOf(" ") + 1);
                                     if (prescDTItem.Topic.Contains(exam_Name))//若检查名相同则认为是相关项 
                                     {
-                                        string exam = tempDT.IndexList[2];//检查唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1713,7 +1704,6 @@ namespace SytaNex
                                     string exam_Name = exam_Full_Name.Substring(exam_Full_Name.LastIndexOf(" ") + 1);
                                     if (prescDTItem.Topic.Contains(exam_Name))//若检查名相同则认为是相关项
                                     {
-                                        string exam = tempDT.IndexList[2];//检查唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1755,7 +1745,6 @@ namespace SytaNex
                                     string lab_Full_Name = tempDT.Topic;
                                     if (prescDTItem.Topic.Contains(lab_Full_Name))//若检验名相同则认为是相关项
                                     {
-                                        string lab = tempDT.IndexList[2];//检验唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }
@@ -1792,7 +1781,6 @@ namespace SytaNex
                                     string lab_Full_Name = tempDT.Topic;
                                     if (prescDTItem.Topic.Contains(lab_Full_Name))//若检验名相同则认为是相关项
                                     {
-                                        string lab = tempDT.IndexList[2];//检验唯一标志
                                         relatedRows.Add(i);
                                         return;//结束遍历
                                     }

@@ -46,8 +46,7 @@ namespace SytaNex.DataAccess.Interface
             }
             catch (Exception ex)
             {
-                Exception exception = new Exception("数据访问错误\r\n" + ex.Message, ex);
-                throw exception;
+                throw new Exception("数据访问错误\r\n" + ex.Message, ex);
             }
         }
 

@@ -96,8 +96,7 @@ namespace SytaNex.DataAccess.Interface
             }
             catch (DbException ex)
             {
-                Exception exception = new Exception(string.Format("{0}", ex.Message), ex);
-                throw exception;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -118,8 +117,7 @@ namespace SytaNex.DataAccess.Interface
             }
             catch (DbException ex)
             {
-                Exception exception = new Exception(string.Format("{0}", ex.Message), ex);
-                throw exception;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -301,8 +299,7 @@ namespace SytaNex.DataAccess.Interface
             }
             catch (Exception ex)
             {
-                Exception exception = new Exception("数据访问错误\r\n" + ex.Message, ex);
-                throw exception;
+                throw new Exception("数据访问错误\r\n" + ex.Message, ex);
             }
         }
     }
