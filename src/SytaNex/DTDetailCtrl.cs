@@ -319,7 +319,7 @@ namespace SytaNex
                             }
                         }
                         // 最后一列时绘制右垂直线
-                        else if (3 == e.ColumnIndex)
+                        else if (Names.Index == e.ColumnIndex)
                         {
                             g.DrawLine(gridLinePen, new Point(e.CellBounds.Right - 1, e.CellBounds.Top), new Point(e.CellBounds.Right - 1, e.CellBounds.Bottom - 1));//右垂直线          
                         }
