@@ -60,14 +60,26 @@ namespace SytaNex.Tests
             {
                 ExtendedComboBox combo = new ExtendedComboBox();
                 combo.SetBounds(40, 30, 93, 22);
+                TextBox other = new TextBox();
                 host.Controls.Add(combo);
+                host.Controls.Add(other);
                 host.Show();
+                MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
 
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+                onClick.Invoke(combo, new object[] { EventArgs.Empty });
 
                 Form comboForm = GetComboForm(combo);
                 Assert.True(comboForm.Visible);
-                Assert.Equal(combo.PointToScreen(new Point(0, combo.Height)), comboForm.Location);
+                // 下拉窗口在宿主窗口之中：焦点不离开宿主窗口
+                Assert.True(host.ContainsFocus);
+                Assert.Equal(combo.PointToScreen(new Point(0, combo.Height)), comboForm.PointToScreen(Point.Empty));
+
+                // 焦点移到宿主窗口的其他控件时下拉窗口隐藏，再单击又显示
+                other.Focus();
+                Application.DoEvents();
+                Assert.False(comboForm.Visible);
+                onClick.Invoke(combo, new object[] { EventArgs.Empty });
+                Assert.True(comboForm.Visible);
             }
         }
     }
